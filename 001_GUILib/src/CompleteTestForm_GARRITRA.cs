@@ -1,0 +1,363 @@
+using System.Windows.Forms;
+namespace GUILib
+{
+	/// <summary>
+	/// Borderless form with a fixed 1008x688 client area; all layout uses absolute positions.
+	/// </summary>
+	public class CompleteTestForm_GARRITRA : Form
+	{
+		#region Component Designer generated code      
+		/// <summary>
+		/// Holds only the ToolTip, so disposing it releases the tooltip.
+		/// </summary>
+		System.ComponentModel.IContainer components = null;
+		public System.Windows.Forms.ToolTip CompleteTestToolTip;
+		public System.Windows.Forms.Panel UpperPanel;
+		public System.Windows.Forms.Label PrinterNameIFLabel;
+		public System.Windows.Forms.Label BannerLabel;
+		public System.Windows.Forms.Label TitleLabel;
+		public System.Windows.Forms.Button WebLinkButton;
+		public System.Windows.Forms.Button ManualButton;
+		public System.Windows.Forms.PictureBox LogoPictureBox;
+		public System.Windows.Forms.GroupBox ExplanationGroupBox;
+		public System.Windows.Forms.Label ExplanationLabel;
+		public System.Windows.Forms.Panel MainPanel;
+		public System.Windows.Forms.Button PrintTestButton;
+		public System.Windows.Forms.Button EmailTestButton;
+		public System.Windows.Forms.Button MenumapButton;
+		public System.Windows.Forms.Panel MenuPanel;
+		public System.Windows.Forms.PictureBox HideMenuPictureBox;
+		public System.Windows.Forms.DataGridView ProcessDataGridView;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+		public System.Windows.Forms.Panel BottomPanel;
+		public System.Windows.Forms.Label BottomLabel;
+		public System.Windows.Forms.Button NextButton;
+		public System.Windows.Forms.Button BackButton;
+		/// <summary>
+		/// Parented to the form rather than MenuPanel, so it stays visible when MenuPanel is
+		/// hidden.
+		/// </summary>
+		public System.Windows.Forms.PictureBox ShowMenuPictureBox;
+		
+		public CompleteTestForm_GARRITRA() {
+			// Every public control field stays null until this runs.
+			InitializeComponent();
+		}
+		
+		//Form overrides dispose to clean up the component list.
+		[System.Diagnostics.DebuggerNonUserCode()]
+		protected override void Dispose(bool disposing) {
+			// Null if InitializeComponent never ran.
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			// Disposes the child controls.
+			base.Dispose(disposing);
+		}
+		
+		//NOTE: The following procedure is required by the Windows Form Designer
+		//It can be modified using the Windows Form Designer.  
+		//Do not modify it using the code editor.
+		[System.Diagnostics.DebuggerStepThrough()]
+			private void InitializeComponent()
+		{
+	System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+			this.components = new System.ComponentModel.Container();
+			this.CompleteTestToolTip = new System.Windows.Forms.ToolTip(this.components);
+			this.UpperPanel = new System.Windows.Forms.Panel();
+			this.PrinterNameIFLabel = new System.Windows.Forms.Label();
+			this.BannerLabel = new System.Windows.Forms.Label();
+			this.TitleLabel = new System.Windows.Forms.Label();
+			this.WebLinkButton = new System.Windows.Forms.Button();
+			this.ManualButton = new System.Windows.Forms.Button();
+			this.LogoPictureBox = new System.Windows.Forms.PictureBox();
+			this.ExplanationGroupBox = new System.Windows.Forms.GroupBox();
+			this.ExplanationLabel = new System.Windows.Forms.Label();
+			this.MainPanel = new System.Windows.Forms.Panel();
+			this.PrintTestButton = new System.Windows.Forms.Button();
+			this.EmailTestButton = new System.Windows.Forms.Button();
+			this.MenumapButton = new System.Windows.Forms.Button();
+			this.MenuPanel = new System.Windows.Forms.Panel();
+			this.HideMenuPictureBox = new System.Windows.Forms.PictureBox();
+			this.ProcessDataGridView = new System.Windows.Forms.DataGridView();
+			this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.BottomPanel = new System.Windows.Forms.Panel();
+			this.BottomLabel = new System.Windows.Forms.Label();
+			this.NextButton = new System.Windows.Forms.Button();
+			this.BackButton = new System.Windows.Forms.Button();
+			this.ShowMenuPictureBox = new System.Windows.Forms.PictureBox();
+			this.UpperPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.LogoPictureBox)).BeginInit();
+			this.ExplanationGroupBox.SuspendLayout();
+			this.MainPanel.SuspendLayout();
+			this.MenuPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.HideMenuPictureBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.ProcessDataGridView)).BeginInit();
+			this.BottomPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.ShowMenuPictureBox)).BeginInit();
+			this.SuspendLayout();
+			this.UpperPanel.Controls.Add(this.PrinterNameIFLabel);
+			this.UpperPanel.Controls.Add(this.BannerLabel);
+			this.UpperPanel.Controls.Add(this.TitleLabel);
+			this.UpperPanel.Controls.Add(this.WebLinkButton);
+			this.UpperPanel.Controls.Add(this.ManualButton);
+			this.UpperPanel.Controls.Add(this.LogoPictureBox);
+			this.UpperPanel.Location = new System.Drawing.Point(20, 20);
+			this.UpperPanel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.UpperPanel.Name = "UpperPanel";
+			this.UpperPanel.Size = new System.Drawing.Size(968, 62);
+			this.UpperPanel.TabIndex = 0;
+			this.UpperPanel.TabStop = true;
+			this.PrinterNameIFLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.PrinterNameIFLabel.Location = new System.Drawing.Point(89, 4);
+			this.PrinterNameIFLabel.Name = "PrinterNameIFLabel";
+			this.PrinterNameIFLabel.Size = new System.Drawing.Size(364, 20);
+			this.PrinterNameIFLabel.TabIndex = 0;
+			this.PrinterNameIFLabel.Text = "printer and IF";
+			this.PrinterNameIFLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.BannerLabel.BackColor = System.Drawing.Color.FromArgb(224, 0, 1);
+			this.BannerLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.BannerLabel.Location = new System.Drawing.Point(0, 55);
+			this.BannerLabel.Name = "BannerLabel";
+			this.BannerLabel.Size = new System.Drawing.Size(968, 3);
+			this.BannerLabel.TabIndex = 4;
+			this.TitleLabel.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.TitleLabel.ForeColor = System.Drawing.Color.DimGray;
+			this.TitleLabel.Location = new System.Drawing.Point(26, 27);
+			this.TitleLabel.Name = "TitleLabel";
+			this.TitleLabel.Size = new System.Drawing.Size(940, 26);
+			this.TitleLabel.TabIndex = 3;
+			this.TitleLabel.Text = "Title";
+			this.WebLinkButton.BackColor = System.Drawing.Color.Ivory;
+			this.WebLinkButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.WebLinkButton.FlatAppearance.BorderColor = System.Drawing.Color.Olive;
+			this.WebLinkButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.DarkKhaki;
+			this.WebLinkButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PaleGoldenrod;
+			this.WebLinkButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.WebLinkButton.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.WebLinkButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.WebLinkButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.WebLinkButton.Location = new System.Drawing.Point(718, 0);
+			this.WebLinkButton.Name = "WebLinkButton";
+			this.WebLinkButton.Size = new System.Drawing.Size(250, 27);
+			this.WebLinkButton.TabIndex = 2;
+			this.WebLinkButton.Text = "WebLink";
+			this.WebLinkButton.UseVisualStyleBackColor = false;
+			this.ManualButton.BackColor = System.Drawing.Color.Ivory;
+			this.ManualButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.ManualButton.FlatAppearance.BorderColor = System.Drawing.Color.Olive;
+			this.ManualButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.DarkKhaki;
+			this.ManualButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PaleGoldenrod;
+			this.ManualButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.ManualButton.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.ManualButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.ManualButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.ManualButton.Location = new System.Drawing.Point(459, 0);
+			this.ManualButton.Name = "ManualButton";
+			this.ManualButton.Size = new System.Drawing.Size(250, 27);
+			this.ManualButton.TabIndex = 1;
+			this.ManualButton.Text = "Manual";
+			this.ManualButton.UseVisualStyleBackColor = false;
+			this.LogoPictureBox.Location = new System.Drawing.Point(0, 0);
+			this.LogoPictureBox.Name = "LogoPictureBox";
+			this.LogoPictureBox.Size = new System.Drawing.Size(70, 25);
+			this.LogoPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			this.LogoPictureBox.TabIndex = 1;
+			this.LogoPictureBox.TabStop = false;
+			this.ExplanationGroupBox.Controls.Add(this.ExplanationLabel);
+			this.ExplanationGroupBox.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.ExplanationGroupBox.ForeColor = System.Drawing.Color.Blue;
+			this.ExplanationGroupBox.Location = new System.Drawing.Point(0, 0);
+			this.ExplanationGroupBox.Name = "ExplanationGroupBox";
+			this.ExplanationGroupBox.Size = new System.Drawing.Size(697, 98);
+			this.ExplanationGroupBox.TabIndex = 0;
+			this.ExplanationGroupBox.TabStop = false;
+			this.ExplanationGroupBox.Text = "this screen";
+			this.ExplanationLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.ExplanationLabel.ForeColor = System.Drawing.Color.Black;
+			this.ExplanationLabel.Location = new System.Drawing.Point(15, 26);
+			this.ExplanationLabel.Name = "ExplanationLabel";
+			this.ExplanationLabel.Size = new System.Drawing.Size(673, 69);
+			this.ExplanationLabel.TabIndex = 0;
+			this.ExplanationLabel.Text = "explanation";
+			this.MainPanel.Controls.Add(this.PrintTestButton);
+			this.MainPanel.Controls.Add(this.EmailTestButton);
+			this.MainPanel.Controls.Add(this.MenumapButton);
+			this.MainPanel.Controls.Add(this.ExplanationGroupBox);
+			this.MainPanel.Location = new System.Drawing.Point(291, 91);
+			this.MainPanel.Name = "MainPanel";
+			this.MainPanel.Size = new System.Drawing.Size(697, 527);
+			this.MainPanel.TabIndex = 2;
+			this.MainPanel.TabStop = true;
+			this.PrintTestButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.PrintTestButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.PrintTestButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.PrintTestButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.PrintTestButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.PrintTestButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.PrintTestButton.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.PrintTestButton.ForeColor = System.Drawing.Color.Blue;
+			this.PrintTestButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.PrintTestButton.Location = new System.Drawing.Point(0, 366);
+			this.PrintTestButton.Name = "PrintTestButton";
+			this.PrintTestButton.Size = new System.Drawing.Size(697, 104);
+			this.PrintTestButton.TabIndex = 3;
+			this.PrintTestButton.UseVisualStyleBackColor = false;
+			this.EmailTestButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.EmailTestButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.EmailTestButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.EmailTestButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.EmailTestButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.EmailTestButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.EmailTestButton.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.EmailTestButton.ForeColor = System.Drawing.Color.Blue;
+			this.EmailTestButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.EmailTestButton.Location = new System.Drawing.Point(0, 242);
+			this.EmailTestButton.Name = "EmailTestButton";
+			this.EmailTestButton.Size = new System.Drawing.Size(697, 104);
+			this.EmailTestButton.TabIndex = 2;
+			this.EmailTestButton.UseVisualStyleBackColor = false;
+			this.MenumapButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.MenumapButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.MenumapButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.MenumapButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.MenumapButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.MenumapButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.MenumapButton.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.MenumapButton.ForeColor = System.Drawing.Color.Blue;
+			this.MenumapButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.MenumapButton.Location = new System.Drawing.Point(0, 118);
+			this.MenumapButton.Name = "MenumapButton";
+			this.MenumapButton.Size = new System.Drawing.Size(697, 104);
+			this.MenumapButton.TabIndex = 1;
+			this.MenumapButton.UseVisualStyleBackColor = false;
+			this.MenuPanel.Controls.Add(this.HideMenuPictureBox);
+			this.MenuPanel.Controls.Add(this.ProcessDataGridView);
+			this.MenuPanel.Location = new System.Drawing.Point(20, 91);
+			this.MenuPanel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.MenuPanel.Name = "MenuPanel";
+			this.MenuPanel.Size = new System.Drawing.Size(252, 577);
+			this.MenuPanel.TabIndex = 1;
+			this.HideMenuPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.HideMenuPictureBox.Location = new System.Drawing.Point(236, 11);
+			this.HideMenuPictureBox.Name = "HideMenuPictureBox";
+			this.HideMenuPictureBox.Size = new System.Drawing.Size(15, 15);
+			this.HideMenuPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			this.HideMenuPictureBox.TabIndex = 20;
+			this.HideMenuPictureBox.TabStop = false;
+			this.ProcessDataGridView.AllowUserToAddRows = false;
+			this.ProcessDataGridView.AllowUserToDeleteRows = false;
+			this.ProcessDataGridView.AllowUserToResizeColumns = false;
+			this.ProcessDataGridView.AllowUserToResizeRows = false;
+			this.ProcessDataGridView.BackgroundColor = System.Drawing.Color.WhiteSmoke;
+			this.ProcessDataGridView.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.ProcessDataGridView.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+			this.ProcessDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.ProcessDataGridView.ColumnHeadersVisible = false;
+			this.ProcessDataGridView.Columns.Add(this.Column1);
+	dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle1.BackColor = System.Drawing.Color.WhiteSmoke;
+			dataGridViewCellStyle1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+			this.ProcessDataGridView.DefaultCellStyle = dataGridViewCellStyle1;
+			this.ProcessDataGridView.Location = new System.Drawing.Point(0, 10);
+			this.ProcessDataGridView.Name = "ProcessDataGridView";
+			this.ProcessDataGridView.ReadOnly = true;
+			this.ProcessDataGridView.RowHeadersVisible = false;
+			dataGridViewCellStyle2.BackColor = System.Drawing.Color.WhiteSmoke;
+			dataGridViewCellStyle2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.ProcessDataGridView.RowsDefaultCellStyle = dataGridViewCellStyle2;
+			this.ProcessDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.ProcessDataGridView.RowTemplate.Height = 21;
+			this.ProcessDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+			this.ProcessDataGridView.Size = new System.Drawing.Size(252, 460);
+			this.ProcessDataGridView.TabIndex = 0;
+			this.ProcessDataGridView.TabStop = false;
+			this.Column1.HeaderText = "Column1";
+			this.Column1.Name = "Column1";
+			this.Column1.ReadOnly = true;
+			this.Column1.Width = 249;
+			this.BottomPanel.Controls.Add(this.BottomLabel);
+			this.BottomPanel.Controls.Add(this.NextButton);
+			this.BottomPanel.Controls.Add(this.BackButton);
+			this.BottomPanel.Location = new System.Drawing.Point(291, 627);
+			this.BottomPanel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.BottomPanel.Name = "BottomPanel";
+			this.BottomPanel.Size = new System.Drawing.Size(697, 41);
+			this.BottomPanel.TabIndex = 3;
+			this.BottomPanel.TabStop = true;
+			this.BottomLabel.BackColor = System.Drawing.Color.FromArgb(160, 160, 160);
+			this.BottomLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.BottomLabel.Location = new System.Drawing.Point(0, 5);
+			this.BottomLabel.Name = "BottomLabel";
+			this.BottomLabel.Size = new System.Drawing.Size(697, 3);
+			this.BottomLabel.TabIndex = 0;
+			this.NextButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.NextButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.NextButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.NextButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.NextButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.NextButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.NextButton.Font = new System.Drawing.Font("Arial", 9.75F);
+			this.NextButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NextButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.NextButton.Location = new System.Drawing.Point(550, 13);
+			this.NextButton.Name = "NextButton";
+			this.NextButton.Size = new System.Drawing.Size(147, 28);
+			this.NextButton.TabIndex = 2;
+			this.NextButton.Text = "Next";
+			this.NextButton.UseVisualStyleBackColor = false;
+			this.BackButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.BackButton.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.BackButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.BackButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.BackButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.BackButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.BackButton.Font = new System.Drawing.Font("Arial", 9.75F);
+			this.BackButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.BackButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.BackButton.Location = new System.Drawing.Point(0, 13);
+			this.BackButton.Name = "BackButton";
+			this.BackButton.Size = new System.Drawing.Size(147, 28);
+			this.BackButton.TabIndex = 1;
+			this.BackButton.Text = "Back";
+			this.BackButton.UseVisualStyleBackColor = false;
+			this.ShowMenuPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.ShowMenuPictureBox.Location = new System.Drawing.Point(2, 100);
+			this.ShowMenuPictureBox.Name = "ShowMenuPictureBox";
+			this.ShowMenuPictureBox.Size = new System.Drawing.Size(15, 15);
+			this.ShowMenuPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			this.ShowMenuPictureBox.TabIndex = 35;
+			this.ShowMenuPictureBox.TabStop = false;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(9.0F, 16.0F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.BackColor = System.Drawing.Color.White;
+			this.ClientSize = new System.Drawing.Size(1008, 688);
+			this.Controls.Add(this.UpperPanel);
+			this.Controls.Add(this.MainPanel);
+			this.Controls.Add(this.MenuPanel);
+			this.Controls.Add(this.BottomPanel);
+			this.Controls.Add(this.ShowMenuPictureBox);
+			this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+			this.Margin = new System.Windows.Forms.Padding(5);
+			this.Name = "CompleteTestForm_GARRITRA";
+			this.Text = "CompleteTestForm_GARRITRA";
+			this.UpperPanel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.LogoPictureBox)).EndInit();
+			this.ExplanationGroupBox.ResumeLayout(false);
+			this.MainPanel.ResumeLayout(false);
+			this.MenuPanel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.HideMenuPictureBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ProcessDataGridView)).EndInit();
+			this.BottomPanel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.ShowMenuPictureBox)).EndInit();
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}

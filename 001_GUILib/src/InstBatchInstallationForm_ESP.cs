@@ -1,0 +1,525 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GUILib
+{
+    public class InstBatchInstallationForm_ESP : Form
+    {
+        private IContainer components;
+        public Label BottomLabel;
+        public Button BackButton;
+        public Panel BottomPanel;
+        public Button NextButton;
+        public Label ExplanationLabel;
+        public Button InstallButton;
+        public GroupBox ExplanationGroupBox;
+        private DataGridViewImageColumn TellMeMoreColumn;
+        private DataGridViewTextBoxColumn SoftwareExplanationColumn;
+        private DataGridViewTextBoxColumn SoftwareNameColumn;
+        public ProgressBar MenuProgressBar;
+        public PictureBox HideMenuPictureBox;
+        public DataGridView ProcessDataGridView;
+        private DataGridViewTextBoxColumn Column1;
+        private DataGridViewCheckBoxColumn SoftwareCheckColumn;
+        public Label TimeLabel;
+        public CheckBox AllSelectCheckBox;
+        /// <summary>
+        /// Columns are added in the order check box, name, explanation, details image, so any
+        /// access by column index depends on that order.
+        /// </summary>
+        public DataGridView BatchSoftwareDataGridView;
+        public Label IndicationalTimeLabel;
+        public PictureBox ShowMenuPictureBox;
+        public Panel MenuPanel;
+        public Label PrinterNameIFLabel;
+        public Label BannerLabel;
+        public Label TitleLabel;
+        public Button WebLinkButton;
+        public Button ManualButton;
+        public PictureBox LogoPictureBox;
+        public Panel MainPanel;
+        public Panel UpperPanel;
+        public ToolTip InstBatchToolTip;
+
+        #region コンストラクタ
+        public InstBatchInstallationForm_ESP()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            // Only on explicit disposal, not from the finalizer. The ToolTip was created with this
+            // container, so disposing it releases the tooltip as well.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The form has no border, so it has no title bar or close box.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            DataGridViewCellStyle explanationCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle nameCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle processCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle processRowsCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle alternatingRowsCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle batchCellStyle = new DataGridViewCellStyle();
+            this.BottomLabel = new Label();
+            this.BackButton = new Button();
+            this.BottomPanel = new Panel();
+            this.NextButton = new Button();
+            this.ExplanationLabel = new Label();
+            this.InstallButton = new Button();
+            this.ExplanationGroupBox = new GroupBox();
+            this.TellMeMoreColumn = new DataGridViewImageColumn();
+            this.SoftwareExplanationColumn = new DataGridViewTextBoxColumn();
+            this.SoftwareNameColumn = new DataGridViewTextBoxColumn();
+            this.MenuProgressBar = new ProgressBar();
+            this.HideMenuPictureBox = new PictureBox();
+            this.ProcessDataGridView = new DataGridView();
+            this.Column1 = new DataGridViewTextBoxColumn();
+            this.SoftwareCheckColumn = new DataGridViewCheckBoxColumn();
+            this.TimeLabel = new Label();
+            this.AllSelectCheckBox = new CheckBox();
+            this.BatchSoftwareDataGridView = new DataGridView();
+            this.IndicationalTimeLabel = new Label();
+            this.ShowMenuPictureBox = new PictureBox();
+            this.MenuPanel = new Panel();
+            this.PrinterNameIFLabel = new Label();
+            this.BannerLabel = new Label();
+            this.TitleLabel = new Label();
+            this.WebLinkButton = new Button();
+            this.ManualButton = new Button();
+            this.LogoPictureBox = new PictureBox();
+            this.MainPanel = new Panel();
+            this.UpperPanel = new Panel();
+            this.InstBatchToolTip = new ToolTip(this.components);
+            this.BottomPanel.SuspendLayout();
+            this.ExplanationGroupBox.SuspendLayout();
+            ((ISupportInitialize)(this.HideMenuPictureBox)).BeginInit();
+            ((ISupportInitialize)(this.ProcessDataGridView)).BeginInit();
+            ((ISupportInitialize)(this.BatchSoftwareDataGridView)).BeginInit();
+            ((ISupportInitialize)(this.ShowMenuPictureBox)).BeginInit();
+            this.MenuPanel.SuspendLayout();
+            ((ISupportInitialize)(this.LogoPictureBox)).BeginInit();
+            this.MainPanel.SuspendLayout();
+            this.UpperPanel.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // BottomLabel
+            //
+            this.BottomLabel.BackColor = Color.FromArgb(160, 160, 160);
+            this.BottomLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.BottomLabel.Location = new Point(0, 5);
+            this.BottomLabel.Name = "BottomLabel";
+            this.BottomLabel.Size = new Size(697, 3);
+            this.BottomLabel.TabIndex = 0;
+            //
+            // BackButton
+            //
+            this.BackButton.BackColor = Color.AliceBlue;
+            this.BackButton.Cursor = Cursors.Hand;
+            this.BackButton.FlatAppearance.BorderColor = Color.DeepSkyBlue;
+            this.BackButton.FlatAppearance.MouseDownBackColor = SystemColors.Highlight;
+            this.BackButton.FlatAppearance.MouseOverBackColor = Color.LightSkyBlue;
+            this.BackButton.FlatStyle = FlatStyle.Flat;
+            this.BackButton.Font = new Font("Arial", 9.75F);
+            this.BackButton.ImageAlign = ContentAlignment.MiddleLeft;
+            this.BackButton.ImeMode = ImeMode.NoControl;
+            this.BackButton.Location = new Point(0, 13);
+            this.BackButton.Name = "BackButton";
+            this.BackButton.Size = new Size(147, 28);
+            this.BackButton.TabIndex = 1;
+            this.BackButton.Text = "Back";
+            this.BackButton.UseVisualStyleBackColor = false;
+            //
+            // BottomPanel
+            //
+            this.BottomPanel.Controls.Add(this.BottomLabel);
+            this.BottomPanel.Controls.Add(this.NextButton);
+            this.BottomPanel.Controls.Add(this.BackButton);
+            this.BottomPanel.Location = new Point(291, 627);
+            this.BottomPanel.Margin = new Padding(3, 4, 3, 4);
+            this.BottomPanel.Name = "BottomPanel";
+            this.BottomPanel.Size = new Size(697, 41);
+            this.BottomPanel.TabIndex = 3;
+            //
+            // NextButton
+            //
+            this.NextButton.BackColor = Color.AliceBlue;
+            this.NextButton.Cursor = Cursors.Hand;
+            this.NextButton.FlatAppearance.BorderColor = Color.DeepSkyBlue;
+            this.NextButton.FlatAppearance.MouseDownBackColor = SystemColors.Highlight;
+            this.NextButton.FlatAppearance.MouseOverBackColor = Color.LightSkyBlue;
+            this.NextButton.FlatStyle = FlatStyle.Flat;
+            this.NextButton.Font = new Font("Arial", 9.75F);
+            this.NextButton.ImageAlign = ContentAlignment.MiddleRight;
+            this.NextButton.ImeMode = ImeMode.NoControl;
+            this.NextButton.Location = new Point(550, 13);
+            this.NextButton.Name = "NextButton";
+            this.NextButton.Size = new Size(147, 28);
+            this.NextButton.TabIndex = 2;
+            this.NextButton.Text = "Next";
+            this.NextButton.UseVisualStyleBackColor = false;
+            //
+            // ExplanationLabel
+            //
+            this.ExplanationLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.ExplanationLabel.ForeColor = Color.Black;
+            this.ExplanationLabel.Location = new Point(15, 26);
+            this.ExplanationLabel.Name = "ExplanationLabel";
+            this.ExplanationLabel.Size = new Size(673, 69);
+            this.ExplanationLabel.TabIndex = 0;
+            this.ExplanationLabel.Text = "explanation";
+            //
+            // InstallButton
+            //
+            this.InstallButton.BackColor = Color.MintCream;
+            this.InstallButton.Cursor = Cursors.Hand;
+            this.InstallButton.FlatAppearance.BorderColor = Color.LimeGreen;
+            this.InstallButton.FlatAppearance.MouseDownBackColor = Color.LightGreen;
+            this.InstallButton.FlatAppearance.MouseOverBackColor = Color.PaleGreen;
+            this.InstallButton.FlatStyle = FlatStyle.Flat;
+            this.InstallButton.Font = new Font("Arial", 9.75F);
+            this.InstallButton.ImageAlign = ContentAlignment.MiddleLeft;
+            this.InstallButton.ImeMode = ImeMode.NoControl;
+            this.InstallButton.Location = new Point(550, 499);
+            this.InstallButton.Name = "InstallButton";
+            this.InstallButton.Size = new Size(147, 28);
+            this.InstallButton.TabIndex = 3;
+            this.InstallButton.Text = "install";
+            this.InstallButton.UseVisualStyleBackColor = false;
+            //
+            // ExplanationGroupBox
+            //
+            this.ExplanationGroupBox.Controls.Add(this.ExplanationLabel);
+            this.ExplanationGroupBox.Font = new Font("Arial", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.ExplanationGroupBox.ForeColor = Color.Blue;
+            this.ExplanationGroupBox.Location = new Point(0, 0);
+            this.ExplanationGroupBox.Name = "ExplanationGroupBox";
+            this.ExplanationGroupBox.Size = new Size(697, 98);
+            this.ExplanationGroupBox.TabIndex = 0;
+            this.ExplanationGroupBox.TabStop = false;
+            this.ExplanationGroupBox.Text = "this screen";
+            //
+            // TellMeMoreColumn
+            //
+            this.TellMeMoreColumn.HeaderText = "";
+            this.TellMeMoreColumn.Name = "TellMeMoreColumn";
+            this.TellMeMoreColumn.ReadOnly = true;
+            this.TellMeMoreColumn.Width = 59;
+            //
+            // SoftwareExplanationColumn
+            //
+            explanationCellStyle.WrapMode = DataGridViewTriState.True;
+            this.SoftwareExplanationColumn.DefaultCellStyle = explanationCellStyle;
+            this.SoftwareExplanationColumn.HeaderText = "Explanation";
+            this.SoftwareExplanationColumn.Name = "SoftwareExplanationColumn";
+            this.SoftwareExplanationColumn.ReadOnly = true;
+            this.SoftwareExplanationColumn.Width = 390;
+            //
+            // SoftwareNameColumn
+            //
+            nameCellStyle.WrapMode = DataGridViewTriState.True;
+            this.SoftwareNameColumn.DefaultCellStyle = nameCellStyle;
+            this.SoftwareNameColumn.HeaderText = "Software";
+            this.SoftwareNameColumn.Name = "SoftwareNameColumn";
+            this.SoftwareNameColumn.ReadOnly = true;
+            this.SoftwareNameColumn.Width = 225;
+            //
+            // MenuProgressBar
+            //
+            this.MenuProgressBar.Location = new Point(0, 532);
+            this.MenuProgressBar.Name = "MenuProgressBar";
+            this.MenuProgressBar.Size = new Size(252, 23);
+            this.MenuProgressBar.TabIndex = 1;
+            this.MenuProgressBar.Value = 5;
+            //
+            // HideMenuPictureBox
+            //
+            this.HideMenuPictureBox.Cursor = Cursors.Hand;
+            this.HideMenuPictureBox.Location = new Point(236, 11);
+            this.HideMenuPictureBox.Name = "HideMenuPictureBox";
+            this.HideMenuPictureBox.Size = new Size(15, 15);
+            this.HideMenuPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.HideMenuPictureBox.TabIndex = 20;
+            this.HideMenuPictureBox.TabStop = false;
+            //
+            // ProcessDataGridView
+            //
+            this.ProcessDataGridView.AllowUserToAddRows = false;
+            this.ProcessDataGridView.AllowUserToDeleteRows = false;
+            this.ProcessDataGridView.AllowUserToResizeColumns = false;
+            this.ProcessDataGridView.AllowUserToResizeRows = false;
+            this.ProcessDataGridView.BackgroundColor = Color.WhiteSmoke;
+            this.ProcessDataGridView.BorderStyle = BorderStyle.Fixed3D;
+            this.ProcessDataGridView.CellBorderStyle = DataGridViewCellBorderStyle.None;
+            this.ProcessDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.ProcessDataGridView.ColumnHeadersVisible = false;
+            this.ProcessDataGridView.Columns.AddRange(new DataGridViewColumn[] {
+            this.Column1});
+            processCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            processCellStyle.BackColor = Color.WhiteSmoke;
+            processCellStyle.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            processCellStyle.ForeColor = SystemColors.ControlText;
+            processCellStyle.SelectionBackColor = Color.Transparent;
+            processCellStyle.SelectionForeColor = Color.Transparent;
+            processCellStyle.WrapMode = DataGridViewTriState.False;
+            this.ProcessDataGridView.DefaultCellStyle = processCellStyle;
+            this.ProcessDataGridView.Location = new Point(0, 10);
+            this.ProcessDataGridView.Name = "ProcessDataGridView";
+            this.ProcessDataGridView.ReadOnly = true;
+            this.ProcessDataGridView.RowHeadersVisible = false;
+            processRowsCellStyle.BackColor = Color.WhiteSmoke;
+            processRowsCellStyle.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.ProcessDataGridView.RowsDefaultCellStyle = processRowsCellStyle;
+            this.ProcessDataGridView.RowTemplate.DefaultCellStyle.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.ProcessDataGridView.RowTemplate.Height = 21;
+            this.ProcessDataGridView.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            this.ProcessDataGridView.Size = new Size(252, 460);
+            this.ProcessDataGridView.TabIndex = 0;
+            this.ProcessDataGridView.TabStop = false;
+            //
+            // Column1
+            //
+            this.Column1.HeaderText = "Column1";
+            this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
+            this.Column1.Width = 249;
+            //
+            // SoftwareCheckColumn
+            //
+            this.SoftwareCheckColumn.HeaderText = "";
+            this.SoftwareCheckColumn.Name = "SoftwareCheckColumn";
+            this.SoftwareCheckColumn.ReadOnly = true;
+            this.SoftwareCheckColumn.Width = 20;
+            //
+            // TimeLabel
+            //
+            this.TimeLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.TimeLabel.ForeColor = Color.MediumBlue;
+            this.TimeLabel.ImeMode = ImeMode.NoControl;
+            this.TimeLabel.Location = new Point(178, 558);
+            this.TimeLabel.Name = "TimeLabel";
+            this.TimeLabel.Size = new Size(74, 17);
+            this.TimeLabel.TabIndex = 3;
+            this.TimeLabel.Text = "time";
+            this.TimeLabel.TextAlign = ContentAlignment.TopRight;
+            //
+            // AllSelectCheckBox
+            //
+            this.AllSelectCheckBox.Cursor = Cursors.Hand;
+            this.AllSelectCheckBox.FlatAppearance.BorderColor = Color.Maroon;
+            this.AllSelectCheckBox.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.AllSelectCheckBox.Location = new Point(5, 117);
+            this.AllSelectCheckBox.Name = "AllSelectCheckBox";
+            this.AllSelectCheckBox.Size = new Size(13, 13);
+            this.AllSelectCheckBox.TabIndex = 1;
+            this.AllSelectCheckBox.UseVisualStyleBackColor = true;
+            //
+            // BatchSoftwareDataGridView
+            //
+            this.BatchSoftwareDataGridView.AllowUserToAddRows = false;
+            this.BatchSoftwareDataGridView.AllowUserToResizeColumns = false;
+            this.BatchSoftwareDataGridView.AllowUserToResizeRows = false;
+            alternatingRowsCellStyle.BackColor = Color.AliceBlue;
+            this.BatchSoftwareDataGridView.AlternatingRowsDefaultCellStyle = alternatingRowsCellStyle;
+            this.BatchSoftwareDataGridView.BackgroundColor = Color.White;
+            this.BatchSoftwareDataGridView.BorderStyle = BorderStyle.Fixed3D;
+            this.BatchSoftwareDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.BatchSoftwareDataGridView.Columns.AddRange(new DataGridViewColumn[] {
+            this.SoftwareCheckColumn,
+            this.SoftwareNameColumn,
+            this.SoftwareExplanationColumn,
+            this.TellMeMoreColumn});
+            this.BatchSoftwareDataGridView.Cursor = Cursors.Hand;
+            batchCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            batchCellStyle.BackColor = SystemColors.Window;
+            batchCellStyle.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            batchCellStyle.ForeColor = SystemColors.ControlText;
+            batchCellStyle.SelectionBackColor = Color.Transparent;
+            batchCellStyle.SelectionForeColor = Color.Transparent;
+            batchCellStyle.WrapMode = DataGridViewTriState.False;
+            this.BatchSoftwareDataGridView.DefaultCellStyle = batchCellStyle;
+            this.BatchSoftwareDataGridView.GridColor = SystemColors.Control;
+            this.BatchSoftwareDataGridView.ImeMode = ImeMode.NoControl;
+            this.BatchSoftwareDataGridView.Location = new Point(0, 109);
+            this.BatchSoftwareDataGridView.Name = "BatchSoftwareDataGridView";
+            this.BatchSoftwareDataGridView.ReadOnly = true;
+            this.BatchSoftwareDataGridView.RowHeadersVisible = false;
+            this.BatchSoftwareDataGridView.RowTemplate.Height = 40;
+            this.BatchSoftwareDataGridView.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            this.BatchSoftwareDataGridView.Size = new Size(697, 375);
+            this.BatchSoftwareDataGridView.TabIndex = 2;
+            //
+            // IndicationalTimeLabel
+            //
+            this.IndicationalTimeLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.IndicationalTimeLabel.ForeColor = Color.MediumBlue;
+            this.IndicationalTimeLabel.ImeMode = ImeMode.NoControl;
+            this.IndicationalTimeLabel.Location = new Point(0, 558);
+            this.IndicationalTimeLabel.Name = "IndicationalTimeLabel";
+            this.IndicationalTimeLabel.Size = new Size(173, 17);
+            this.IndicationalTimeLabel.TabIndex = 2;
+            this.IndicationalTimeLabel.Text = "Indicational Time";
+            //
+            // ShowMenuPictureBox
+            //
+            this.ShowMenuPictureBox.Cursor = Cursors.Hand;
+            this.ShowMenuPictureBox.Location = new Point(2, 100);
+            this.ShowMenuPictureBox.Name = "ShowMenuPictureBox";
+            this.ShowMenuPictureBox.Size = new Size(15, 15);
+            this.ShowMenuPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.ShowMenuPictureBox.TabIndex = 33;
+            this.ShowMenuPictureBox.TabStop = false;
+            //
+            // MenuPanel
+            //
+            this.MenuPanel.Controls.Add(this.MenuProgressBar);
+            this.MenuPanel.Controls.Add(this.HideMenuPictureBox);
+            this.MenuPanel.Controls.Add(this.ProcessDataGridView);
+            this.MenuPanel.Controls.Add(this.TimeLabel);
+            this.MenuPanel.Controls.Add(this.IndicationalTimeLabel);
+            this.MenuPanel.Location = new Point(20, 91);
+            this.MenuPanel.Margin = new Padding(3, 4, 3, 4);
+            this.MenuPanel.Name = "MenuPanel";
+            this.MenuPanel.Size = new Size(252, 577);
+            this.MenuPanel.TabIndex = 1;
+            //
+            // PrinterNameIFLabel
+            //
+            this.PrinterNameIFLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.PrinterNameIFLabel.Location = new Point(89, 4);
+            this.PrinterNameIFLabel.Name = "PrinterNameIFLabel";
+            this.PrinterNameIFLabel.Size = new Size(364, 20);
+            this.PrinterNameIFLabel.TabIndex = 0;
+            this.PrinterNameIFLabel.Text = "printer and IF";
+            this.PrinterNameIFLabel.TextAlign = ContentAlignment.TopRight;
+            //
+            // BannerLabel
+            //
+            this.BannerLabel.BackColor = Color.FromArgb(224, 0, 1);
+            this.BannerLabel.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.BannerLabel.Location = new Point(0, 55);
+            this.BannerLabel.Name = "BannerLabel";
+            this.BannerLabel.Size = new Size(968, 3);
+            this.BannerLabel.TabIndex = 4;
+            //
+            // TitleLabel
+            //
+            this.TitleLabel.Font = new Font("Arial", 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
+            this.TitleLabel.ForeColor = Color.DimGray;
+            this.TitleLabel.Location = new Point(26, 27);
+            this.TitleLabel.Name = "TitleLabel";
+            this.TitleLabel.Size = new Size(940, 26);
+            this.TitleLabel.TabIndex = 3;
+            this.TitleLabel.Text = "Title";
+            //
+            // WebLinkButton
+            //
+            this.WebLinkButton.BackColor = Color.Ivory;
+            this.WebLinkButton.Cursor = Cursors.Hand;
+            this.WebLinkButton.FlatAppearance.BorderColor = Color.Olive;
+            this.WebLinkButton.FlatAppearance.MouseDownBackColor = Color.DarkKhaki;
+            this.WebLinkButton.FlatAppearance.MouseOverBackColor = Color.PaleGoldenrod;
+            this.WebLinkButton.FlatStyle = FlatStyle.Flat;
+            this.WebLinkButton.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.WebLinkButton.ImageAlign = ContentAlignment.MiddleLeft;
+            this.WebLinkButton.ImeMode = ImeMode.NoControl;
+            this.WebLinkButton.Location = new Point(718, 0);
+            this.WebLinkButton.Name = "WebLinkButton";
+            this.WebLinkButton.Size = new Size(250, 27);
+            this.WebLinkButton.TabIndex = 2;
+            this.WebLinkButton.Text = "WebLink";
+            this.WebLinkButton.UseVisualStyleBackColor = false;
+            //
+            // ManualButton
+            //
+            this.ManualButton.BackColor = Color.Ivory;
+            this.ManualButton.Cursor = Cursors.Hand;
+            this.ManualButton.FlatAppearance.BorderColor = Color.Olive;
+            this.ManualButton.FlatAppearance.MouseDownBackColor = Color.DarkKhaki;
+            this.ManualButton.FlatAppearance.MouseOverBackColor = Color.PaleGoldenrod;
+            this.ManualButton.FlatStyle = FlatStyle.Flat;
+            this.ManualButton.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.ManualButton.ImageAlign = ContentAlignment.MiddleLeft;
+            this.ManualButton.ImeMode = ImeMode.NoControl;
+            this.ManualButton.Location = new Point(459, 0);
+            this.ManualButton.Name = "ManualButton";
+            this.ManualButton.Size = new Size(250, 27);
+            this.ManualButton.TabIndex = 1;
+            this.ManualButton.Text = "Manual";
+            this.ManualButton.UseVisualStyleBackColor = false;
+            //
+            // LogoPictureBox
+            //
+            this.LogoPictureBox.Location = new Point(0, 0);
+            this.LogoPictureBox.Name = "LogoPictureBox";
+            this.LogoPictureBox.Size = new Size(70, 25);
+            this.LogoPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.LogoPictureBox.TabIndex = 1;
+            this.LogoPictureBox.TabStop = false;
+            //
+            // MainPanel
+            //
+            this.MainPanel.Controls.Add(this.AllSelectCheckBox);
+            this.MainPanel.Controls.Add(this.BatchSoftwareDataGridView);
+            this.MainPanel.Controls.Add(this.InstallButton);
+            this.MainPanel.Controls.Add(this.ExplanationGroupBox);
+            this.MainPanel.Location = new Point(291, 91);
+            this.MainPanel.Name = "MainPanel";
+            this.MainPanel.Size = new Size(697, 527);
+            this.MainPanel.TabIndex = 2;
+            //
+            // UpperPanel
+            //
+            this.UpperPanel.Controls.Add(this.PrinterNameIFLabel);
+            this.UpperPanel.Controls.Add(this.BannerLabel);
+            this.UpperPanel.Controls.Add(this.TitleLabel);
+            this.UpperPanel.Controls.Add(this.WebLinkButton);
+            this.UpperPanel.Controls.Add(this.ManualButton);
+            this.UpperPanel.Controls.Add(this.LogoPictureBox);
+            this.UpperPanel.Location = new Point(20, 20);
+            this.UpperPanel.Margin = new Padding(3, 4, 3, 4);
+            this.UpperPanel.Name = "UpperPanel";
+            this.UpperPanel.Size = new Size(968, 62);
+            this.UpperPanel.TabIndex = 0;
+            //
+            // InstBatchInstallationForm_ESP
+            //
+            this.AutoScaleDimensions = new SizeF(9F, 16F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.White;
+            this.ClientSize = new Size(1008, 688);
+            this.Controls.Add(this.BottomPanel);
+            this.Controls.Add(this.ShowMenuPictureBox);
+            this.Controls.Add(this.MenuPanel);
+            this.Controls.Add(this.MainPanel);
+            this.Controls.Add(this.UpperPanel);
+            this.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.Margin = new Padding(5);
+            this.Name = "InstBatchInstallationForm_ESP";
+            this.Text = "InstBatchInstallationForm_ESP";
+            this.BottomPanel.ResumeLayout(false);
+            this.ExplanationGroupBox.ResumeLayout(false);
+            ((ISupportInitialize)(this.HideMenuPictureBox)).EndInit();
+            ((ISupportInitialize)(this.ProcessDataGridView)).EndInit();
+            ((ISupportInitialize)(this.BatchSoftwareDataGridView)).EndInit();
+            ((ISupportInitialize)(this.ShowMenuPictureBox)).EndInit();
+            this.MenuPanel.ResumeLayout(false);
+            ((ISupportInitialize)(this.LogoPictureBox)).EndInit();
+            this.MainPanel.ResumeLayout(false);
+            this.UpperPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

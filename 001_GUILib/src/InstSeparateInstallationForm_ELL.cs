@@ -1,0 +1,402 @@
+using System.Windows.Forms;
+using System.ComponentModel;
+
+
+namespace GUILib
+{
+    public class InstSeparateInstallationForm_ELL: Form
+    {
+		private IContainer components;
+		public Label BottomLabel;
+		public Button BackButton;
+		public Panel BottomPanel;
+		public Button NextButton;
+		public Label ExplanationLabel;
+		public GroupBox ExplanationGroupBox;
+		private DataGridViewImageColumn TellMeMoreColumn;
+		private DataGridViewTextBoxColumn SoftwareExplanationColumn;
+		private DataGridViewLinkColumn SoftwareNameColumn;
+		public Panel MainPanel;
+		public DataGridView SeparateSoftwareDataGridView;
+		public PictureBox ShowMenuPictureBox;
+		public Label TimeLabel;
+		public Label IndicationalTimeLabel;
+		private DataGridViewTextBoxColumn Column1;
+		public ProgressBar MenuProgressBar;
+		public PictureBox HideMenuPictureBox;
+		public Panel MenuPanel;
+		public DataGridView ProcessDataGridView;
+		public Label PrinterNameIFLabel;
+		public Label BannerLabel;
+		public Label TitleLabel;
+		public Button WebLinkButton;
+		public Button ManualButton;
+		public PictureBox LogoPictureBox;
+		public Panel UpperPanel;
+		public ToolTip InstSeparateToolTip;
+
+        public InstSeparateInstallationForm_ELL()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The tooltip is the only component registered here. Disposing is false on the
+            // finalizer path, where other managed objects must not be touched.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+
+
+
+		/// <summary>
+		/// Layout stays suspended until every property is set, so the panels and grids lay out
+		/// once.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new Container();
+			DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
+			this.BottomLabel = new Label();
+			this.BackButton = new Button();
+			this.BottomPanel = new Panel();
+			this.NextButton = new Button();
+			this.ExplanationLabel = new Label();
+			this.ExplanationGroupBox = new GroupBox();
+			this.TellMeMoreColumn = new DataGridViewImageColumn();
+			this.SoftwareExplanationColumn = new DataGridViewTextBoxColumn();
+			this.SoftwareNameColumn = new DataGridViewLinkColumn();
+			this.MainPanel = new Panel();
+			this.SeparateSoftwareDataGridView = new DataGridView();
+			this.ShowMenuPictureBox = new PictureBox();
+			this.TimeLabel = new Label();
+			this.IndicationalTimeLabel = new Label();
+			this.Column1 = new DataGridViewTextBoxColumn();
+			this.MenuProgressBar = new ProgressBar();
+			this.HideMenuPictureBox = new PictureBox();
+			this.MenuPanel = new Panel();
+			this.ProcessDataGridView = new DataGridView();
+			this.PrinterNameIFLabel = new Label();
+			this.BannerLabel = new Label();
+			this.TitleLabel = new Label();
+			this.WebLinkButton = new Button();
+			this.ManualButton = new Button();
+			this.LogoPictureBox = new PictureBox();
+			this.UpperPanel = new Panel();
+			this.InstSeparateToolTip = new ToolTip(this.components);
+			this.BottomPanel.SuspendLayout();
+			this.ExplanationGroupBox.SuspendLayout();
+			this.MainPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)this.SeparateSoftwareDataGridView).BeginInit();
+			((System.ComponentModel.ISupportInitialize)this.ShowMenuPictureBox).BeginInit();
+			((System.ComponentModel.ISupportInitialize)this.HideMenuPictureBox).BeginInit();
+			this.MenuPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)this.ProcessDataGridView).BeginInit();
+			((System.ComponentModel.ISupportInitialize)this.LogoPictureBox).BeginInit();
+			this.UpperPanel.SuspendLayout();
+			this.SuspendLayout();
+			this.BottomLabel.BackColor = System.Drawing.Color.FromArgb(160, 160, 160);
+			this.BottomLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.BottomLabel.Location = new System.Drawing.Point(0, 5);
+			this.BottomLabel.Name = "BottomLabel";
+			this.BottomLabel.Size = new System.Drawing.Size(697, 3);
+			this.BottomLabel.TabIndex = 0;
+			this.BackButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.BackButton.Cursor = Cursors.Hand;
+			this.BackButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.BackButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.BackButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.BackButton.FlatStyle = FlatStyle.Flat;
+			this.BackButton.Font = new System.Drawing.Font("Arial", 9.75f);
+			this.BackButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.BackButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.BackButton.Location = new System.Drawing.Point(0, 13);
+			this.BackButton.Name = "BackButton";
+			this.BackButton.Size = new System.Drawing.Size(147, 28);
+			this.BackButton.TabIndex = 1;
+			this.BackButton.Text = "Back";
+			this.BackButton.UseVisualStyleBackColor = false;
+			this.BottomPanel.Controls.Add(this.BottomLabel);
+			this.BottomPanel.Controls.Add(this.NextButton);
+			this.BottomPanel.Controls.Add(this.BackButton);
+			this.BottomPanel.Location = new System.Drawing.Point(291, 627);
+			this.BottomPanel.Margin = new Padding(3, 4, 3, 4);
+			this.BottomPanel.Name = "BottomPanel";
+			this.BottomPanel.Size = new System.Drawing.Size(697, 41);
+			this.BottomPanel.TabIndex = 3;
+			this.NextButton.BackColor = System.Drawing.Color.AliceBlue;
+			this.NextButton.Cursor = Cursors.Hand;
+			this.NextButton.FlatAppearance.BorderColor = System.Drawing.Color.DeepSkyBlue;
+			this.NextButton.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Highlight;
+			this.NextButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+			this.NextButton.FlatStyle = FlatStyle.Flat;
+			this.NextButton.Font = new System.Drawing.Font("Arial", 9.75f);
+			this.NextButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NextButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.NextButton.Location = new System.Drawing.Point(550, 13);
+			this.NextButton.Name = "NextButton";
+			this.NextButton.Size = new System.Drawing.Size(147, 28);
+			this.NextButton.TabIndex = 2;
+			this.NextButton.Text = "Next";
+			this.NextButton.UseVisualStyleBackColor = false;
+			this.ExplanationLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.ExplanationLabel.ForeColor = System.Drawing.Color.Black;
+			this.ExplanationLabel.Location = new System.Drawing.Point(15, 26);
+			this.ExplanationLabel.Name = "ExplanationLabel";
+			this.ExplanationLabel.Size = new System.Drawing.Size(673, 69);
+			this.ExplanationLabel.TabIndex = 0;
+			this.ExplanationLabel.Text = "explanation";
+			this.ExplanationGroupBox.Controls.Add(this.ExplanationLabel);
+			this.ExplanationGroupBox.Font = new System.Drawing.Font("Arial", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 161);
+			this.ExplanationGroupBox.ForeColor = System.Drawing.Color.Blue;
+			this.ExplanationGroupBox.Location = new System.Drawing.Point(0, 0);
+			this.ExplanationGroupBox.Name = "ExplanationGroupBox";
+			this.ExplanationGroupBox.Size = new System.Drawing.Size(697, 98);
+			this.ExplanationGroupBox.TabIndex = 0;
+			this.ExplanationGroupBox.TabStop = false;
+			this.ExplanationGroupBox.Text = "this screen";
+			this.TellMeMoreColumn.HeaderText = "";
+			this.TellMeMoreColumn.Name = "TellMeMoreColumn";
+			this.TellMeMoreColumn.ReadOnly = true;
+			this.TellMeMoreColumn.Width = 59;
+			dataGridViewCellStyle.WrapMode = DataGridViewTriState.True;
+			this.SoftwareExplanationColumn.DefaultCellStyle = dataGridViewCellStyle;
+			this.SoftwareExplanationColumn.HeaderText = "Explanation";
+			this.SoftwareExplanationColumn.Name = "SoftwareExplanationColumn";
+			this.SoftwareExplanationColumn.ReadOnly = true;
+			this.SoftwareExplanationColumn.Width = 400;
+			dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+			this.SoftwareNameColumn.DefaultCellStyle = dataGridViewCellStyle2;
+			this.SoftwareNameColumn.HeaderText = "Software";
+			this.SoftwareNameColumn.Name = "SoftwareNameColumn";
+			this.SoftwareNameColumn.ReadOnly = true;
+			this.SoftwareNameColumn.Width = 235;
+			this.MainPanel.Controls.Add(this.SeparateSoftwareDataGridView);
+			this.MainPanel.Controls.Add(this.ExplanationGroupBox);
+			this.MainPanel.Location = new System.Drawing.Point(291, 91);
+			this.MainPanel.Name = "MainPanel";
+			this.MainPanel.Size = new System.Drawing.Size(697, 527);
+			this.MainPanel.TabIndex = 2;
+			this.SeparateSoftwareDataGridView.AllowUserToAddRows = false;
+			this.SeparateSoftwareDataGridView.AllowUserToResizeColumns = false;
+			this.SeparateSoftwareDataGridView.AllowUserToResizeRows = false;
+			dataGridViewCellStyle3.BackColor = System.Drawing.Color.AliceBlue;
+			this.SeparateSoftwareDataGridView.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
+			this.SeparateSoftwareDataGridView.BackgroundColor = System.Drawing.Color.White;
+			this.SeparateSoftwareDataGridView.BorderStyle = BorderStyle.Fixed3D;
+			this.SeparateSoftwareDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.SeparateSoftwareDataGridView.Columns.AddRange(new DataGridViewColumn[]
+			{
+				this.SoftwareNameColumn,
+				this.SoftwareExplanationColumn,
+				this.TellMeMoreColumn
+			});
+			this.SeparateSoftwareDataGridView.Cursor = Cursors.Hand;
+			dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Window;
+			dataGridViewCellStyle4.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle4.WrapMode = DataGridViewTriState.False;
+			this.SeparateSoftwareDataGridView.DefaultCellStyle = dataGridViewCellStyle4;
+			this.SeparateSoftwareDataGridView.GridColor = System.Drawing.SystemColors.Control;
+			this.SeparateSoftwareDataGridView.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.SeparateSoftwareDataGridView.Location = new System.Drawing.Point(0, 109);
+			this.SeparateSoftwareDataGridView.Name = "SeparateSoftwareDataGridView";
+			this.SeparateSoftwareDataGridView.ReadOnly = true;
+			this.SeparateSoftwareDataGridView.RowHeadersVisible = false;
+			this.SeparateSoftwareDataGridView.RowTemplate.Height = 60;
+			this.SeparateSoftwareDataGridView.SelectionMode = DataGridViewSelectionMode.CellSelect;
+			this.SeparateSoftwareDataGridView.Size = new System.Drawing.Size(697, 416);
+			this.SeparateSoftwareDataGridView.TabIndex = 1;
+			this.ShowMenuPictureBox.Cursor = Cursors.Hand;
+			this.ShowMenuPictureBox.Location = new System.Drawing.Point(2, 100);
+			this.ShowMenuPictureBox.Name = "ShowMenuPictureBox";
+			this.ShowMenuPictureBox.Size = new System.Drawing.Size(15, 15);
+			this.ShowMenuPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.ShowMenuPictureBox.TabIndex = 36;
+			this.ShowMenuPictureBox.TabStop = false;
+			this.TimeLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.TimeLabel.ForeColor = System.Drawing.Color.MediumBlue;
+			this.TimeLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.TimeLabel.Location = new System.Drawing.Point(178, 558);
+			this.TimeLabel.Name = "TimeLabel";
+			this.TimeLabel.Size = new System.Drawing.Size(74, 17);
+			this.TimeLabel.TabIndex = 3;
+			this.TimeLabel.Text = "time";
+			this.TimeLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.IndicationalTimeLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.IndicationalTimeLabel.ForeColor = System.Drawing.Color.MediumBlue;
+			this.IndicationalTimeLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.IndicationalTimeLabel.Location = new System.Drawing.Point(0, 558);
+			this.IndicationalTimeLabel.Name = "IndicationalTimeLabel";
+			this.IndicationalTimeLabel.Size = new System.Drawing.Size(173, 17);
+			this.IndicationalTimeLabel.TabIndex = 2;
+			this.IndicationalTimeLabel.Text = "Indicational Time";
+			this.Column1.HeaderText = "Column1";
+			this.Column1.Name = "Column1";
+			this.Column1.ReadOnly = true;
+			this.Column1.Width = 249;
+			this.MenuProgressBar.Location = new System.Drawing.Point(0, 532);
+			this.MenuProgressBar.Name = "MenuProgressBar";
+			this.MenuProgressBar.Size = new System.Drawing.Size(252, 23);
+			this.MenuProgressBar.TabIndex = 1;
+			this.MenuProgressBar.Value = 5;
+			this.HideMenuPictureBox.Cursor = Cursors.Hand;
+			this.HideMenuPictureBox.Location = new System.Drawing.Point(236, 11);
+			this.HideMenuPictureBox.Name = "HideMenuPictureBox";
+			this.HideMenuPictureBox.Size = new System.Drawing.Size(15, 15);
+			this.HideMenuPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.HideMenuPictureBox.TabIndex = 20;
+			this.HideMenuPictureBox.TabStop = false;
+			this.MenuPanel.Controls.Add(this.MenuProgressBar);
+			this.MenuPanel.Controls.Add(this.HideMenuPictureBox);
+			this.MenuPanel.Controls.Add(this.ProcessDataGridView);
+			this.MenuPanel.Controls.Add(this.TimeLabel);
+			this.MenuPanel.Controls.Add(this.IndicationalTimeLabel);
+			this.MenuPanel.Location = new System.Drawing.Point(20, 91);
+			this.MenuPanel.Margin = new Padding(3, 4, 3, 4);
+			this.MenuPanel.Name = "MenuPanel";
+			this.MenuPanel.Size = new System.Drawing.Size(252, 577);
+			this.MenuPanel.TabIndex = 1;
+			this.ProcessDataGridView.AllowUserToAddRows = false;
+			this.ProcessDataGridView.AllowUserToDeleteRows = false;
+			this.ProcessDataGridView.AllowUserToResizeColumns = false;
+			this.ProcessDataGridView.AllowUserToResizeRows = false;
+			this.ProcessDataGridView.BackgroundColor = System.Drawing.Color.WhiteSmoke;
+			this.ProcessDataGridView.BorderStyle = BorderStyle.Fixed3D;
+			this.ProcessDataGridView.CellBorderStyle = DataGridViewCellBorderStyle.None;
+			this.ProcessDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.ProcessDataGridView.ColumnHeadersVisible = false;
+			this.ProcessDataGridView.Columns.AddRange(new DataGridViewColumn[]
+			{
+				this.Column1
+			});
+			dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle5.BackColor = System.Drawing.Color.WhiteSmoke;
+			dataGridViewCellStyle5.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle5.SelectionBackColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle5.SelectionForeColor = System.Drawing.Color.Transparent;
+			dataGridViewCellStyle5.WrapMode = DataGridViewTriState.False;
+			this.ProcessDataGridView.DefaultCellStyle = dataGridViewCellStyle5;
+			this.ProcessDataGridView.Location = new System.Drawing.Point(0, 10);
+			this.ProcessDataGridView.Name = "ProcessDataGridView";
+			this.ProcessDataGridView.ReadOnly = true;
+			this.ProcessDataGridView.RowHeadersVisible = false;
+			dataGridViewCellStyle6.BackColor = System.Drawing.Color.WhiteSmoke;
+			dataGridViewCellStyle6.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.ProcessDataGridView.RowsDefaultCellStyle = dataGridViewCellStyle6;
+			this.ProcessDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 161);
+			this.ProcessDataGridView.RowTemplate.Height = 21;
+			this.ProcessDataGridView.SelectionMode = DataGridViewSelectionMode.CellSelect;
+			this.ProcessDataGridView.Size = new System.Drawing.Size(252, 460);
+			this.ProcessDataGridView.TabIndex = 0;
+			this.ProcessDataGridView.TabStop = false;
+			this.PrinterNameIFLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.PrinterNameIFLabel.Location = new System.Drawing.Point(89, 4);
+			this.PrinterNameIFLabel.Name = "PrinterNameIFLabel";
+			this.PrinterNameIFLabel.Size = new System.Drawing.Size(455, 20);
+			this.PrinterNameIFLabel.TabIndex = 0;
+			this.PrinterNameIFLabel.Text = "printer and IF";
+			this.PrinterNameIFLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.BannerLabel.BackColor = System.Drawing.Color.FromArgb(224, 0, 1);
+			this.BannerLabel.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.BannerLabel.Location = new System.Drawing.Point(0, 55);
+			this.BannerLabel.Name = "BannerLabel";
+			this.BannerLabel.Size = new System.Drawing.Size(968, 3);
+			this.BannerLabel.TabIndex = 4;
+			this.TitleLabel.Font = new System.Drawing.Font("Arial", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
+			this.TitleLabel.ForeColor = System.Drawing.Color.DimGray;
+			this.TitleLabel.Location = new System.Drawing.Point(26, 27);
+			this.TitleLabel.Name = "TitleLabel";
+			this.TitleLabel.Size = new System.Drawing.Size(940, 26);
+			this.TitleLabel.TabIndex = 3;
+			this.TitleLabel.Text = "Title";
+			this.WebLinkButton.BackColor = System.Drawing.Color.Ivory;
+			this.WebLinkButton.Cursor = Cursors.Hand;
+			this.WebLinkButton.FlatAppearance.BorderColor = System.Drawing.Color.Olive;
+			this.WebLinkButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.DarkKhaki;
+			this.WebLinkButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PaleGoldenrod;
+			this.WebLinkButton.FlatStyle = FlatStyle.Flat;
+			this.WebLinkButton.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.WebLinkButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.WebLinkButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.WebLinkButton.Location = new System.Drawing.Point(766, 0);
+			this.WebLinkButton.Name = "WebLinkButton";
+			this.WebLinkButton.Size = new System.Drawing.Size(202, 27);
+			this.WebLinkButton.TabIndex = 2;
+			this.WebLinkButton.Text = "WebLink";
+			this.WebLinkButton.UseVisualStyleBackColor = false;
+			this.ManualButton.BackColor = System.Drawing.Color.Ivory;
+			this.ManualButton.Cursor = Cursors.Hand;
+			this.ManualButton.FlatAppearance.BorderColor = System.Drawing.Color.Olive;
+			this.ManualButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.DarkKhaki;
+			this.ManualButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PaleGoldenrod;
+			this.ManualButton.FlatStyle = FlatStyle.Flat;
+			this.ManualButton.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			this.ManualButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.ManualButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.ManualButton.Location = new System.Drawing.Point(550, 0);
+			this.ManualButton.Name = "ManualButton";
+			this.ManualButton.Size = new System.Drawing.Size(202, 27);
+			this.ManualButton.TabIndex = 1;
+			this.ManualButton.Text = "Manual";
+			this.ManualButton.UseVisualStyleBackColor = false;
+			this.LogoPictureBox.Location = new System.Drawing.Point(0, 0);
+			this.LogoPictureBox.Name = "LogoPictureBox";
+			this.LogoPictureBox.Size = new System.Drawing.Size(70, 25);
+			this.LogoPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.LogoPictureBox.TabIndex = 1;
+			this.LogoPictureBox.TabStop = false;
+			this.UpperPanel.Controls.Add(this.PrinterNameIFLabel);
+			this.UpperPanel.Controls.Add(this.BannerLabel);
+			this.UpperPanel.Controls.Add(this.TitleLabel);
+			this.UpperPanel.Controls.Add(this.WebLinkButton);
+			this.UpperPanel.Controls.Add(this.ManualButton);
+			this.UpperPanel.Controls.Add(this.LogoPictureBox);
+			this.UpperPanel.Location = new System.Drawing.Point(20, 20);
+			this.UpperPanel.Margin = new Padding(3, 4, 3, 4);
+			this.UpperPanel.Name = "UpperPanel";
+			this.UpperPanel.Size = new System.Drawing.Size(968, 62);
+			this.UpperPanel.TabIndex = 0;
+			base.AutoScaleDimensions = new System.Drawing.SizeF(9f, 16f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			this.BackColor = System.Drawing.Color.White;
+			base.ClientSize = new System.Drawing.Size(1008, 688);
+			base.Controls.Add(this.BottomPanel);
+			base.Controls.Add(this.MainPanel);
+			base.Controls.Add(this.ShowMenuPictureBox);
+			base.Controls.Add(this.MenuPanel);
+			base.Controls.Add(this.UpperPanel);
+			this.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+			base.FormBorderStyle = FormBorderStyle.None;
+			this.Margin = new Padding(5);
+			this.Name = "InstSeparateInstallationForm_ELL";
+			this.Text = "InstSeparateInstallationForm_ELL";
+			this.BottomPanel.ResumeLayout(false);
+			this.ExplanationGroupBox.ResumeLayout(false);
+			this.MainPanel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)this.SeparateSoftwareDataGridView).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.ShowMenuPictureBox).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.HideMenuPictureBox).EndInit();
+			this.MenuPanel.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)this.ProcessDataGridView).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.LogoPictureBox).EndInit();
+			this.UpperPanel.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+#pragma warning disable 1591
+
+namespace GUILib
+{
+    public partial class SubManualForm_HUN : Form
+    {
+        /// <summary>
+        /// Without a close box or button handlers here, the caller must close this form.
+        /// </summary>
+        public SubManualForm_HUN()
+        {
+            InitializeComponent();
+        }
+
+    }
+}
