@@ -15,12 +15,10 @@ namespace Setup45
         /// Shared form state, including the caption tables and the printer values shown on this
         /// screen.
         /// </summary>
-        private FormCreater formCreater;
 
         /// <summary>
         /// Common helper for labels, bitmaps, menus and form switching.
         /// </summary>
-        private SetupCommonController setupCommonController;
 
         #endregion
 

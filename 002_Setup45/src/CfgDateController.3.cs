@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevCom;
-using StringDefinition = DevCom.StringDefinition;
-using ComCom = DevCom.DeviceCommunication.CommunicationCommon;
-using IPU = DevCom.IPFilter.IPUnit;
 using DBG = System.Diagnostics.Debug;
 
 namespace Setup45

@@ -10,8 +10,6 @@ namespace Setup45
 	/// </summary>
 	public partial class CfgDateController
 	{
-		FormCreater formCreater;
-		SetupCommonController setupCommonController;
 
 		/// <summary>
 		/// TextBoxに入力されている文字を確認し、数値以外が

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Printing;
 using Microsoft.VisualBasic;
-using GUILib.Definition;
 
 namespace Setup45 {
     //-----------------------------------------------------

@@ -1,17 +1,4 @@
 using System.Windows.Forms;
-using BRAVARA.Resource;
-using BRAVARA.Tools;
-using BRAVARA.Transmit;
-using BRAVARA.DevCom;
-using BRAVARA.DevCom.Model;
-using BRAVARA.SchMiddleware;
-using BRAVARA.SchMiddleware.Model;
-using BRAVARA.GUILib.ImgVeiwer;
-using BRAVARA.GUILib.UserForm;
-using BRAVARA.DevCom.Database;
-using BRAVARA.NetCommunication;
-using BRAVARA.NetCommunication.Model;
-using BRAVARA.Tools.ASN1;
 
 namespace Setup45 {
     /// <summary>

@@ -181,7 +181,6 @@ namespace Setup45 {
 		#region Singleton
 
 		// シングルトンインスタンス
-		private static CfgDateController cfgDateControllerSingleton;
 
 		// インスタンス取得用static関数
 		public static CfgDateController GetInstance() {

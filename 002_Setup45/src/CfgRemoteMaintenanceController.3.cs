@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Setup45 {
   public partial class CfgRemoteMaintenanceController {
-    private SetupCommonController setupCommonController;
     /// <summary>「表示切り替えボタン」クリック時のイベント処理</summary>
     /// <remarks>
     /// 処理概要:画面コントロールを変更する(DataGridView表示↔画面詳細表示)

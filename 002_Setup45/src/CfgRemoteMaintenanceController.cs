@@ -140,11 +140,8 @@ namespace Setup45
 
 		private CfgRemoteMaintenanceController.ChangeFormDelegate changeFormDelegate;
 
-		private FormCreater formCreater;
-		private SetupCommonController setupCommonController;
 
 		// Singleton
-		private static CfgRemoteMaintenanceController cfgRemoteMaintenanceControllerSingleton = new CfgRemoteMaintenanceController();
 
 		/// <summary>
 		/// There is one shared instance, created when the class is first used. Its fields stay

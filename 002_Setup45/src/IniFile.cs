@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace Setup45
 {
-    public class IniFile
+    public partial class IniFile
     {
         private static IniFile iniFileSingleton = new IniFile();
         private string iniFilePath;
         private int[] iniPanelLanguageNumberArray;
 
-        [DllImport("Kernel32.DLL", CharSet = CharSet.Auto)]
+        [DllImport("Kernel32.DLL", CharSet = CharSet.Unicode)]
         private static extern uint GetPrivateProfileString(
             string appName,
             string keyName,
@@ -19,14 +19,14 @@ namespace Setup45
             uint bufferSize,
             string fileName);
 
-        [DllImport("Kernel32.DLL", CharSet = CharSet.Auto)]
+        [DllImport("Kernel32.DLL", CharSet = CharSet.Unicode)]
         private static extern uint GetPrivateProfileInt(
             string appName,
             string keyName,
             int defaultValue,
             string fileName);
 
-        [DllImport("Kernel32.DLL", CharSet = CharSet.Auto)]
+        [DllImport("Kernel32.DLL", CharSet = CharSet.Unicode)]
         private static extern bool WritePrivateProfileStringW(
             string appName,
             string keyName,

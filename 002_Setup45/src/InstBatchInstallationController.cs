@@ -8,7 +8,7 @@ namespace Setup45 {
     using System.Diagnostics;
 
     using GUILib;
-    using StringDefinition;
+    using static Setup45.StringDefinition;
 
     /// <summary>
     /// 一括ソフトインストールに関する情報（データと画面）を定義するクラスです。

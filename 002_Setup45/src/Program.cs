@@ -25,7 +25,10 @@ namespace Setup45{
 					try{
 						if(setupController.SetupForm.Initialize()){
 							setupController.CreateInitialEvent();
-							Application.Run(setupController.SetupForm);
+							// The first screen closes the window itself when its data is missing.
+							if(!setupController.SetupForm.IsDisposed){
+								Application.Run(setupController.SetupForm);
+							}
 						} else {
 							MessageBox.Show(
 								"This software is not executed.","Error",MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GUILib;
-using StringDefinition;
+using static Setup45.StringDefinition;
 
 namespace Setup45
 {

@@ -698,7 +698,7 @@ namespace Setup45
                     // shown.
                     if (modelKeyNumber > 0)
                     {
-                        string modelImage = setupCommonController.IniFile.GetIniString("Model", string.Format("M{0}", modelKeyNumber), (int)iniFile.Paths.PrinterURL, null);
+                        string modelImage = setupCommonController.IniFile.GetIniString("Model", string.Format("M{0}", modelKeyNumber), (int)IniFile.Paths.PrinterURL, null);
                         // The image file name is built from the ini entry, e.g. entry value "X"
                         // gives "\DeviceX.bmp" under BinPath.
                         formCreater.CommonModel.PrinterImageName = string.Format("\\Device{0}.bmp", modelImage);

@@ -1,0 +1,5 @@
+namespace GUILib
+{
+    // The other languages of CfgEmailForm share the CfgEmailForm_ENU layout.
+    public class CfgEmailForm_JPN : CfgEmailForm_ENU { }
+}

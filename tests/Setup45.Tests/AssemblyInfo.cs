@@ -1,0 +1,2 @@
+// Parallel WinForms tests crash Mono's X11 backend.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
