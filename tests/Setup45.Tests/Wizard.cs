@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Setup45.Tests
+{
+    /// <summary>
+    /// Starts the wizard as Program.Main does (without Application.Run) and drives it as a user would.
+    /// </summary>
+    internal static class Wizard
+    {
+        public static SetupController Start()
+        {
+            SetupController setupController = SetupController.GetInstance();
+            Assert.True(setupController.SetupForm.Initialize());
+            setupController.CreateInitialEvent();
+            setupController.SetupForm.Show();
+            Application.DoEvents();
+            return setupController;
+        }
+
+        /// <summary>The screen form now shown in the main window.</summary>
+        public static Form Screen => SetupForm.GetInstance().MainFormPanel.Controls.OfType<Form>().Single();
+
+        /// <summary>
+        /// Answers the next modal dialog (ShowDialog blocks the caller): when a modal form opens,
+        /// answer(form) runs on the UI thread; it returns true once it has closed the dialog.
+        /// </summary>
+        public static void WhenDialog(Func<Form, bool> answer)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null && answer(dialog))
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Lets queued UI work run until done() or the time is up.</summary>
+        public static bool WaitFor(Func<bool> done, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
+    }
+}
