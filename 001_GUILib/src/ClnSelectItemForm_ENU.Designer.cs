@@ -48,6 +48,7 @@ namespace GUILib
             this.NextButton = new System.Windows.Forms.Button();
             this.BackButton = new System.Windows.Forms.Button();
             this.MainPanel = new System.Windows.Forms.Panel();
+            this.CloneItemCheckedListBox = new System.Windows.Forms.CheckedListBox();
             this.ExplanationGroupBox = new System.Windows.Forms.GroupBox();
             this.ExplanationLabel = new System.Windows.Forms.Label();
             this.UpperPanel.SuspendLayout();
@@ -268,10 +269,20 @@ namespace GUILib
             // MainPanel
             // 
             this.MainPanel.Controls.Add(this.ExplanationGroupBox);
+            this.MainPanel.Controls.Add(this.CloneItemCheckedListBox);
             this.MainPanel.Location = new System.Drawing.Point(291, 91);
             this.MainPanel.Name = "MainPanel";
             this.MainPanel.Size = new System.Drawing.Size(697, 527);
             this.MainPanel.TabIndex = 33;
+            // 
+            // CloneItemCheckedListBox
+            // 
+            this.CloneItemCheckedListBox.CheckOnClick = true;
+            this.CloneItemCheckedListBox.Font = new System.Drawing.Font("Arial", 12F);
+            this.CloneItemCheckedListBox.Location = new System.Drawing.Point(0, 109);
+            this.CloneItemCheckedListBox.Name = "CloneItemCheckedListBox";
+            this.CloneItemCheckedListBox.Size = new System.Drawing.Size(697, 375);
+            this.CloneItemCheckedListBox.TabIndex = 1;
             // 
             // ExplanationGroupBox
             // 
@@ -344,6 +355,7 @@ namespace GUILib
         public System.Windows.Forms.Button NextButton;
         public System.Windows.Forms.Button BackButton;
         public System.Windows.Forms.Panel MainPanel;
+        public System.Windows.Forms.CheckedListBox CloneItemCheckedListBox;
         public System.Windows.Forms.GroupBox ExplanationGroupBox;
         public System.Windows.Forms.Label ExplanationLabel;
     }

@@ -53,6 +53,11 @@ namespace GUILib
             this.BackButton = new System.Windows.Forms.Button();
             this.MainPanel = new System.Windows.Forms.Panel();
             this.ExplanationGroupBox = new System.Windows.Forms.GroupBox();
+            this.OtherSoftwareDataGridView = new System.Windows.Forms.DataGridView();
+            this.SoftwareCheckColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.SoftwareNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SoftwareExplanationColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.InstallButton = new System.Windows.Forms.Button();
             this.ExplanationLabel = new System.Windows.Forms.Label();
             this.UpperPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LogoPictureBox)).BeginInit();
@@ -63,6 +68,7 @@ namespace GUILib
             this.BottomPanel.SuspendLayout();
             this.MainPanel.SuspendLayout();
             this.ExplanationGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.OtherSoftwareDataGridView)).BeginInit();
             this.SuspendLayout();
             // 
             // UpperPanel
@@ -316,10 +322,70 @@ namespace GUILib
             // MainPanel
             // 
             this.MainPanel.Controls.Add(this.ExplanationGroupBox);
+            this.MainPanel.Controls.Add(this.OtherSoftwareDataGridView);
+            this.MainPanel.Controls.Add(this.InstallButton);
             this.MainPanel.Location = new System.Drawing.Point(291, 91);
             this.MainPanel.Name = "MainPanel";
             this.MainPanel.Size = new System.Drawing.Size(697, 527);
             this.MainPanel.TabIndex = 33;
+            // 
+            // OtherSoftwareDataGridView
+            // 
+            this.OtherSoftwareDataGridView.AllowUserToAddRows = false;
+            this.OtherSoftwareDataGridView.AllowUserToDeleteRows = false;
+            this.OtherSoftwareDataGridView.AllowUserToResizeColumns = false;
+            this.OtherSoftwareDataGridView.AllowUserToResizeRows = false;
+            this.OtherSoftwareDataGridView.BackgroundColor = System.Drawing.Color.White;
+            this.OtherSoftwareDataGridView.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.OtherSoftwareDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.OtherSoftwareDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SoftwareCheckColumn,
+            this.SoftwareNameColumn,
+            this.SoftwareExplanationColumn});
+            this.OtherSoftwareDataGridView.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.OtherSoftwareDataGridView.Location = new System.Drawing.Point(0, 109);
+            this.OtherSoftwareDataGridView.Name = "OtherSoftwareDataGridView";
+            this.OtherSoftwareDataGridView.RowHeadersVisible = false;
+            this.OtherSoftwareDataGridView.RowTemplate.Height = 40;
+            this.OtherSoftwareDataGridView.Size = new System.Drawing.Size(697, 375);
+            this.OtherSoftwareDataGridView.TabIndex = 1;
+            // 
+            // SoftwareCheckColumn
+            // 
+            this.SoftwareCheckColumn.HeaderText = "";
+            this.SoftwareCheckColumn.Name = "SoftwareCheckColumn";
+            this.SoftwareCheckColumn.Width = 20;
+            // 
+            // SoftwareNameColumn
+            // 
+            this.SoftwareNameColumn.HeaderText = "Software";
+            this.SoftwareNameColumn.Name = "SoftwareNameColumn";
+            this.SoftwareNameColumn.ReadOnly = true;
+            this.SoftwareNameColumn.Width = 225;
+            // 
+            // SoftwareExplanationColumn
+            // 
+            this.SoftwareExplanationColumn.HeaderText = "Explanation";
+            this.SoftwareExplanationColumn.Name = "SoftwareExplanationColumn";
+            this.SoftwareExplanationColumn.ReadOnly = true;
+            this.SoftwareExplanationColumn.Width = 449;
+            // 
+            // InstallButton
+            // 
+            this.InstallButton.BackColor = System.Drawing.Color.MintCream;
+            this.InstallButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.InstallButton.FlatAppearance.BorderColor = System.Drawing.Color.LimeGreen;
+            this.InstallButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.LightGreen;
+            this.InstallButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PaleGreen;
+            this.InstallButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.InstallButton.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.InstallButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.InstallButton.Location = new System.Drawing.Point(550, 499);
+            this.InstallButton.Name = "InstallButton";
+            this.InstallButton.Size = new System.Drawing.Size(147, 28);
+            this.InstallButton.TabIndex = 2;
+            this.InstallButton.Text = "install";
+            this.InstallButton.UseVisualStyleBackColor = false;
             // 
             // ExplanationGroupBox
             // 
@@ -369,6 +435,7 @@ namespace GUILib
             this.MainPanel.ResumeLayout(false);
             this.MainPanel.PerformLayout();
             this.ExplanationGroupBox.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.OtherSoftwareDataGridView)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -398,5 +465,10 @@ namespace GUILib
         public System.Windows.Forms.Panel MainPanel;
         public System.Windows.Forms.GroupBox ExplanationGroupBox;
         public System.Windows.Forms.Label ExplanationLabel;
+        public System.Windows.Forms.DataGridView OtherSoftwareDataGridView;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn SoftwareCheckColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SoftwareNameColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SoftwareExplanationColumn;
+        public System.Windows.Forms.Button InstallButton;
     }
 }

@@ -611,7 +611,7 @@ namespace Setup45
         private void NewFileCreateButton_Click(object sender, EventArgs e)
         {
             string srcFilePath = formCreater.CommonModel.AddressBookImportFilePath;
-            string dstFilePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + "\\Temp_AddressBook.csv";
+            string dstFilePath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "Temp_AddressBook.csv");
             // File.Copy throws if the source is missing or the destination cannot be written.
             // Nothing here catches it, so the message and path update below are skipped.
             System.IO.File.Copy(srcFilePath, dstFilePath, true);

@@ -160,15 +160,16 @@ namespace Setup45
         /// <param name="e">イベント引数</param>
         private void AgreeButton_Click(object sender, EventArgs e)
         {
-            // The flag is set before the controls are disposed and the form is closed. Code that
+            // The flag is set before the form is closed and the controls are disposed. Code that
             // runs after ShowDialog returns in Initialize then sees the agreed state.
             formCreater.CommonModel.IsCloudAgreed = true;
 
             // Both handlers run the same teardown. The only difference between agree and disagree
-            // is the flag set just above.
-            DisposeControl();
-
+            // is the flag set just above. Closed before disposed: Mono leaves the main window
+            // disabled when a modal form is disposed first.
             cloudAgreeForm.Close();
+
+            DisposeControl();
         }
 
         /// <summary>
@@ -179,9 +180,9 @@ namespace Setup45
         private void DisagreeButton_Click(object sender, EventArgs e)
         {
             // Disagree leaves the flag as Initialize set it, which is false.
-            DisposeControl();
-
             cloudAgreeForm.Close();
+
+            DisposeControl();
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -446,6 +447,20 @@ namespace Setup45
 		}
 
 		/// <summary>
+		/// The zone's name as Windows shows it, "(UTC+09:00) name", which the offset is cut from;
+		/// Mono's display names are short ("JST", "-11").
+		/// </summary>
+		static string WindowsDisplayName(TimeZoneInfo timeZoneInfo)
+		{
+			if (timeZoneInfo.DisplayName.StartsWith("(UTC"))
+			{
+				return timeZoneInfo.DisplayName;
+			}
+			TimeSpan offset = timeZoneInfo.BaseUtcOffset;
+			return string.Format("(UTC{0}) {1}", (offset == TimeSpan.Zero) ? "" : ((offset < TimeSpan.Zero) ? "-" : "+") + offset.ToString(@"hh\:mm"), timeZoneInfo.Id);
+		}
+
+		/// <summary>
 		/// タイムゾーン情報を取得し、コンボボックスにセットします。
 		/// </summary>
 		/// <param name="timeZoneArray">設定値ファイルから取得したタイムゾーン文字列配列</param>
@@ -478,12 +493,13 @@ namespace Setup45
 			int utcNumber = 0;
 			// BaseUtcOffset.Hours only keeps the whole-hour part, so a zone at +5:30 passes this
 			// check as 5 and half-hour zones are still listed.
-			foreach (TimeZoneInfo timeZoneInfo in TimeZoneInfo.GetSystemTimeZones())
+			// Mono leaves a local zone such as Etc/UTC out of the system list.
+			foreach (TimeZoneInfo timeZoneInfo in TimeZoneInfo.GetSystemTimeZones().Union(new[] { TimeZoneInfo.Local }))
 			{
 				int timezoneValue = timeZoneInfo.BaseUtcOffset.Hours;
 				if (timezoneValue >= -12 && 13 >= timezoneValue)
 				{
-					timezoneComboBox.Items.Add(timeZoneInfo.ToString());
+					timezoneComboBox.Items.Add(WindowsDisplayName(timeZoneInfo));
 					if (timeZoneInfo.Id == "UTC")
 					{
 						utcNumber = timezoneComboBox.Items.Count - 1;
@@ -496,7 +512,7 @@ namespace Setup45
 			for (int i = 0; i < timezoneComboBox.Items.Count; i++)
 			{
 				string comboBoxItem = timezoneComboBox.Items[i].ToString();
-				if (String.Compare(comboBoxItem, nowTimeZoneInfo.DisplayName, true) == 0)
+				if (String.Compare(comboBoxItem, WindowsDisplayName(nowTimeZoneInfo), true) == 0)
 				{
 					timezoneComboBox.SelectedIndex = i;
 

@@ -1392,9 +1392,8 @@ namespace Setup45
 				//新ログパス置換
 				string logPath = this.formCreater.CommonModel.LogFilePath;
 				// Strips the file name so the library logs into the same folder. For example,
-				// C:\Logs\setup.log gives C:\Logs. LogFilePath must contain a backslash.
-				int pathIndex = logPath.LastIndexOf(@"\");
-				string newPath = logPath.Remove(pathIndex);
+				// C:\Logs\setup.log gives C:\Logs.
+				string newPath = System.IO.Path.GetDirectoryName(logPath);
 
 				// The path is relative to the current directory, like the DllImport paths. An
 				// explicit load lets a missing DLL be logged instead of surfacing at the first

@@ -475,6 +475,18 @@ namespace Setup45
 		//*************************************************************************
 		private void ApplyButton_Click(Object sender, EventArgs e)
 		{
+			// 入力値をモデルに格納します(Initializeでの表示と逆の対応です)。
+			formCreater.CommonModel.SenderInformation = senderTextBox.Text;
+			formCreater.CommonModel.FaxNumber = faxNumberTextBox.Text;
+			formCreater.CommonModel.MFDP = (dialTypeComboBox.SelectedIndex == 0) ? "MF" : "DP";
+			if (dialTypeComboBox.SelectedIndex != 0) {
+				formCreater.CommonModel.PulseRate = (dialTypeComboBox.SelectedIndex == 1) ? "10" : "20";
+			}
+			formCreater.CommonModel.UsePBX = pbxCheckBox.Checked ? "ON" : "OFF";
+			if (receiveModeComboBox.SelectedIndex >= 0) {
+				formCreater.CommonModel.FaxReceiveMode = setupCommonController.IniFile.GetFaxReceiveItem()[receiveModeComboBox.SelectedIndex];
+			}
+
 			// パスワード認証を確認します。
 			if (formCreater.CommonModel.IsCertifyPassword) {
 				// 「設定完了」へ遷移します。

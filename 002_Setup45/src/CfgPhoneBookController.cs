@@ -950,7 +950,7 @@ namespace Setup45 {
             string initFilePath = formCreater.CommonModel.PhoneBookImportFilePath;
             string desktopDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             // The template is always written to this fixed name on the desktop.
-            string savePath = desktopDirectory + @"\Temp_PhoneBook.csv";
+            string savePath = Path.Combine(desktopDirectory, "Temp_PhoneBook.csv");
 
             // The overwrite flag is true, so an existing file with this name on the desktop is
             // replaced without asking. Any error from the copy is not caught here.

@@ -168,8 +168,7 @@ namespace Setup45
         private void TestPrintExecuteButton_Click(object sender, EventArgs e)
         {
             // rundll32 is taken from the System folder and not found through the search path.
-            // systemPath is read once, when the singleton is created.
-            string fileName = systemPath + "\\rundll32.exe";
+            string fileName = setupCommonController.SystemPath + "\\rundll32.exe";
             // This assumes at least one row is selected. The execute button is enabled only while
             // the selection is non-empty, so SelectedItems[0] does not throw here.
             string printerName = driverListView.SelectedItems[0].Text;

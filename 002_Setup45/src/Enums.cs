@@ -2,7 +2,7 @@ namespace Setup45
 {
     /// <summary>
     /// Columns of the printer list in ZalbefenSelectDeviceController. A USB row has no
-    /// IPAddressSetting column, so its Port and SerialNumber sit one column to the left.
+    /// IPAddressSetting or ShortName column, so its Port sits one column to the left, its SerialNumber two.
     /// </summary>
     public enum listView
     {

@@ -410,7 +410,8 @@ namespace Setup45
                                     infPath = this.formCreater.CommonModel.ExecuteDirectory + "\\Drivers\\" + infPath;
                                 }
 
-                                string[] getInfPaths = System.IO.Directory.GetFiles(infPath, "*.inf");
+                                // Mono lists the files in the '/' form: kept in the '\' form cut below.
+                                string[] getInfPaths = System.IO.Directory.GetFiles(infPath, "*.inf").Select(f => f.Replace('/', '\\')).ToArray();
                                 // Keeps only the first INF file name in the folder; a folder
                                 // without an INF throws here.
                                 infName = getInfPaths[0].Remove(0, getInfPaths[0].LastIndexOf("\\") + 1);
@@ -532,7 +533,7 @@ namespace Setup45
         public bool IsSpaceExistHDD()
         {
             // HDDのシステムドライブ空き容量
-            DriveInfo c = new DriveInfo(Environment.GetFolderPath(Environment.SpecialFolder.System).Remove(1));
+            DriveInfo c = new DriveInfo(this.setupCommonController.SystemPath.Remove(1));
             long driveClavail = c.AvailableFreeSpace;
             long driveclForinstAvail = 0;
             string installerPath = string.Empty;
@@ -569,7 +570,7 @@ namespace Setup45
 
             // The temporary copy root is "install_temp" at the root of the system drive; CleanUp
             // deletes this whole folder.
-            this.copyFolder = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System)) + "install_temp";
+            this.copyFolder = Path.GetPathRoot(this.setupCommonController.SystemPath) + "install_temp";
             string installerPath = this.InstallList[this.InstallSoftwareNumber][5];
 
             // Drivers are not copied; their installer later runs straight from ExecuteDirectory.
@@ -772,7 +773,7 @@ namespace Setup45
             }
             else
             {
-                string copyPath = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System)) + "install_temp";
+                string copyPath = Path.GetPathRoot(this.setupCommonController.SystemPath) + "install_temp";
                 string categoryFolder = this.InstallList[this.InstallSoftwareNumber][5];
                 // Must match the copy location built in CopyBackgroundWorker_DoWork, which also
                 // uses the "install_temp" root.
@@ -958,8 +959,9 @@ namespace Setup45
                     proc.Close();
 
                     // 展開先のフォルダを検索
-                    installingDirectory = installingDirectory.Remove(installingDirectory.Length - 4);
-                    string[] targetExeFiles = Directory.GetFiles(installingDirectory, "*.exe", System.IO.SearchOption.AllDirectories);
+                    // Mono: the folder is listed in the '/' form, and the files found are kept in the '\' form matched below.
+                    installingDirectory = installingDirectory.Remove(installingDirectory.Length - 4).Replace('\\', '/');
+                    string[] targetExeFiles = Directory.GetFiles(installingDirectory, "*.exe", System.IO.SearchOption.AllDirectories).Select(f => f.Replace('/', '\\')).ToArray();
 
                     // cdinstEx.exeのパスを控えておく
                     foreach (string file in targetExeFiles)
@@ -976,7 +978,7 @@ namespace Setup45
                     }
 
                     // INFファイル名を控えておく
-                    targetExeFiles = Directory.GetFiles(installingDirectory, "*.inf", System.IO.SearchOption.AllDirectories);
+                    targetExeFiles = Directory.GetFiles(installingDirectory, "*.inf", System.IO.SearchOption.AllDirectories).Select(f => f.Replace('/', '\\')).ToArray();
 
                     foreach (string file in targetExeFiles)
                     {
@@ -1225,7 +1227,7 @@ namespace Setup45
                 string printerName = pq.FullName;
                 if (string.Compare(pq.QueueDriver.Name, "VELROTRO PCL6 Class Driver", true) == 0)
                 {
-                    string pathFileName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.System) + "\\rundll32.exe";
+                    string pathFileName = this.setupCommonController.SystemPath + "\\rundll32.exe";
                     string printuiParameter = string.Format(
                         "{0}, {1} {2} {3} {4} \"{5}\"",
                         "printui.dll",

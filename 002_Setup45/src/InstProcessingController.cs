@@ -476,7 +476,8 @@ namespace Setup45
 			}
 
 			// Setupログファイルを格納する場所を設定します
-			instCommonController.DriverLogPath = System.Environment.ExpandEnvironmentVariables("%windir%") + @"\Setup.log";
+			// Path.Combine: on Mono File.Delete takes `\` as part of the name, and a stale log would be read as this result.
+			instCommonController.DriverLogPath = Path.Combine(System.Environment.ExpandEnvironmentVariables("%windir%"), "Setup.log");
 
 			// ドライバがインストールしたファイル等のログがある場合 データ消去を行います
 			try

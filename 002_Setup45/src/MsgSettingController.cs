@@ -184,7 +184,7 @@ namespace Setup45
             // プリンタから応答があるかどうか判定
             if (this.setupCommonController.IsSendEcho(null))
             {
-                // パスワード／言語／日時／クラウド／ネットワークを判定し、対象の処理と比較値を初期化する
+                // パスワード／言語／日時／ファクス／クラウド／ネットワークを判定し、対象の処理と比較値を初期化する
                 // ビット分離評価結果応答データの初期化
                 byte[] responseByte = null;
 
@@ -210,6 +210,13 @@ namespace Setup45
                 {
                     // 日時設定
                     this.SettingDateTime(ref sendInitValue, responseByte, responseCommand);
+                }
+
+                // ファクスが選択された場合
+                else if (this.formCreater.CommonModel.IsSelectedFax)
+                {
+                    // ファクス設定
+                    this.SettingFax(ref sendInitValue);
                 }
 
                 // リモートメンテナンスが選択された場合
@@ -464,6 +471,18 @@ namespace Setup45
                         this.UpdateSuccessInfo(ref sendInitValue);
                     }
                 }
+            }
+        }
+
+        /// <summary> ファクス設定処理 </summary>
+        /// <param name="sendInitValue">web設定画面の初期完了状況</param>
+        private void SettingFax(ref int sendInitValue)
+        {
+            // ファクス情報を送信する
+            if (this.setupCommonController.SetInfo(StringDefinition.DialogID.CfgFax))
+            {
+                // 成功情報を更新する
+                this.UpdateSuccessInfo(ref sendInitValue);
             }
         }
 

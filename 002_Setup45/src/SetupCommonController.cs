@@ -93,6 +93,18 @@ namespace Setup45
         /// </summary>
         public XMLFile XmlFile { get; set; }
 
+        /// <summary>
+        /// %System% folder. Mono has none (GetFolderPath gives ""), so the System32 folder beside Inst.exe.
+        /// </summary>
+        public string SystemPath
+        {
+            get
+            {
+                string systemPath = Environment.GetFolderPath(Environment.SpecialFolder.System);
+                return systemPath != string.Empty ? systemPath : Path.Combine(formCreater.CommonModel.ExecuteDirectory, "System32");
+            }
+        }
+
         #endregion
 
         #region スタティックメソッド
@@ -1449,7 +1461,7 @@ namespace Setup45
                     for (int count = 0; count < formCreater.CommonModel.InstalledDriverInfList.Count; count++)
                     {
                         //各Infファイルを解析し、サポート対象ドライバーを検出する
-                        string tempInfPath = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\DriverStore\FileRepository";
+                        string tempInfPath = SystemPath + @"\DriverStore\FileRepository";
                         string infFileName = formCreater.CommonModel.InstalledDriverInfList[count];
                         tempInfPath = Directory.GetDirectories(tempInfPath, infFileName + "*")[0] + "\\" + infFileName;
 
@@ -1543,7 +1555,15 @@ namespace Setup45
         /// <returns></returns>
         public string GetFurigana(string baseText)
         {
-            IFELanguage ifElanguageManager = Activator.CreateInstance(Type.GetTypeFromProgID("MSIME.Japan")) as IFELanguage;
+            IFELanguage ifElanguageManager = null;
+            try
+            {
+                ifElanguageManager = Activator.CreateInstance(Type.GetTypeFromProgID("MSIME.Japan")) as IFELanguage;
+            }
+            catch (NotImplementedException)
+            {
+                // Mono cannot create COM objects: no reading, as without the IME
+            }
             if (ifElanguageManager != null)
             {
                 ifElanguageManager.Open();
@@ -2037,7 +2057,8 @@ namespace Setup45
                     if (exist)
                     {
                         //WV2RT導入済みの場合WebViewを使用
-                        string exePath = formCreater.CommonModel.BinPath + @"\WebLauncher_FEI\WebLauncher.exe";
+                        // Mono: a '\' path makes the started program look for its assemblies in the wrong folder.
+                        string exePath = Path.Combine(formCreater.CommonModel.BinPath, "WebLauncher_FEI", "WebLauncher.exe");
                         string arg = string.Format("/u {0} /d {1}", CustomerURL, srvBuilder);
 
                         Process parentProcess = Process.Start(exePath, arg);
@@ -2249,6 +2270,21 @@ namespace Setup45
                             Array.Resize(ref pjlCommandArray, tempPjlCommandArray.Length);
                             pjlCommandArray = tempPjlCommandArray;
                         }
+                    }
+                    break;
+
+                case StringDefinition.DialogID.CfgFax:
+                    {
+                        //GetInfoで読む変数に送信
+                        string[] tempPjlCommandArray = {
+                        $@"@PJL DEFAULT OKIFAXTTI1=""{ formCreater.CommonModel.SenderInformation }""",
+                        $@"@PJL DEFAULT OKTSICSI=""{ formCreater.CommonModel.FaxNumber }""",
+                        $@"@PJL DEFAULT OKIMFDP={ formCreater.CommonModel.MFDP }",
+                        $@"@PJL DEFAULT OKIDPRATE={ formCreater.CommonModel.PulseRate }",
+                        $@"@PJL DEFAULT OKIFAXPBX={ formCreater.CommonModel.UsePBX }",
+                        $@"@PJL DEFAULT OKIRXMODE={ formCreater.CommonModel.FaxReceiveMode }" };
+                        Array.Resize(ref pjlCommandArray, tempPjlCommandArray.Length);
+                        pjlCommandArray = tempPjlCommandArray;
                     }
                     break;
 

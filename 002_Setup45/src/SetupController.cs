@@ -60,6 +60,9 @@ namespace Setup45
         public void CreateInitialEvent()
         {
             SetupCommonController.CreateInitMenu(StringDefinition.CreateMenuType.DisplayInit);
+            // Shown first, as for every later screen: the menu grid makes its first row current
+            // when its window is created, and the screen clears that only once the window exists.
+            SetupForm.Show();
             ZalbefenWelcomeController.GetInstance().Initialize(0);
         }
 
@@ -126,6 +129,7 @@ namespace Setup45
 
         public void DisplayConfirmInstall()
         {
+            InstConfirmationController.GetInstance().Initialize();
         }
 
         public void DisplayBatchInstall()
@@ -146,8 +150,12 @@ namespace Setup45
             InstSelectPortController.GetInstance().Initialize();
         }
 
+        /// <summary>
+        /// Device settings before a driver is installed (modal)
+        /// </summary>
         public void DisplaySelectPrinterSetting()
         {
+            InstSelectPrinterSettingController.GetInstance().Initialize();
         }
 
         /// <summary>
@@ -217,8 +225,12 @@ namespace Setup45
             CfgEmailController.GetInstance().Initialize();
         }
 
+        /// <summary>
+        /// Mail server authentication (modal)
+        /// </summary>
         public void DisplayEmailAuth()
         {
+            CfgEmailAuthController.GetInstance().Initialize();
         }
 
         public void DisplayPhoneBook()
@@ -280,14 +292,17 @@ namespace Setup45
 
         public void DisplayTest()
         {
+            CompleteTestController.GetInstance().Initialize();
         }
 
         public void DisplayOtherInstall()
         {
+            InstOtherSoftwareController.GetInstance().Initialize();
         }
 
         public void DisplayClnSelectDevice()
         {
+            ClnSelectDeviceController.GetInstance().Initialize();
         }
 
         /// <summary>

@@ -146,9 +146,11 @@ namespace Setup45
                 SetLanguage(commonModel.SelectedLanguage);
 
                 // Registry keys and publisher from the application configuration file
-                commonModel.RegistryBasePath = ConfigurationSettings.AppSettings["RegistryBasePath"];
-                commonModel.RegistryWebView2Runtime = ConfigurationSettings.AppSettings["RegistryWebView2Runtime"];
-                commonModel.RegPublisherName = ConfigurationSettings.AppSettings["RegPublisherName"];
+                // Inst.exe.config itself, also when another program hosts this assembly
+                KeyValueConfigurationCollection appSettings = ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings;
+                commonModel.RegistryBasePath = appSettings["RegistryBasePath"]?.Value;
+                commonModel.RegistryWebView2Runtime = appSettings["RegistryWebView2Runtime"]?.Value;
+                commonModel.RegPublisherName = appSettings["RegPublisherName"]?.Value;
 
                 commonModel.IsWriteLog = true;
             }

@@ -476,9 +476,10 @@ namespace Setup45
                 }
                 else
                 {
-                    // USB rows lack the IP-setting column, hence the minus one on the enum index.
+                    // USB rows lack the IP-setting and short-name columns: the port sits one index left
+                    // of the enum, the serial two.
                     formCreater.CommonModel.PortName = this.printerListView.SelectedItems[0].SubItems[(int)listView.Port - 1].Text;
-                    formCreater.CommonModel.SerialNumber = this.printerListView.SelectedItems[0].SubItems[(int)listView.SerialNumber - 1].Text;
+                    formCreater.CommonModel.SerialNumber = this.printerListView.SelectedItems[0].SubItems[(int)listView.SerialNumber - 2].Text;
                     // For USB the short name is not a list column; it comes from the device-info
                     // lookup kept in shortNameArray.
                     formCreater.CommonModel.ShortName = shortNameArray[this.printerListView.SelectedItems[0].Index];
@@ -1009,10 +1010,10 @@ namespace Setup45
                     {
                         ListViewItem listViewItem = new ListViewItem();
                         listViewItem.Text = localPrinterList[printerListIndex][(int)listView.PrinterName];
-                        // USB rows have no IP-setting column, so the port and serial columns sit
-                        // one index left of the network listView enum values.
+                        // USB rows (name, port, serial) have no IP-setting or short-name column, so the port
+                        // sits one index left of the network listView enum values, the serial two.
                         listViewItem.SubItems.Add(localPrinterList[printerListIndex][(int)listView.Port - 1]);
-                        listViewItem.SubItems.Add(localPrinterList[printerListIndex][(int)listView.SerialNumber - 1]);
+                        listViewItem.SubItems.Add(localPrinterList[printerListIndex][(int)listView.SerialNumber - 2]);
                         this.printerListView.Items.Add(listViewItem);
                     }
                 }

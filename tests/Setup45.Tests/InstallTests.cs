@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GUILib;
+using Xunit;
+
+namespace Setup45.Tests
+{
+    /// <summary>
+    /// Install home → Confirm → Processing with the installer stand-ins: cdinstEx.exe adds a queue to
+    /// PrintQueues.txt, Setup.exe adds a line to InstalledSoftware.txt (both in the current folder).
+    /// </summary>
+    public class InstallTests
+    {
+        private static readonly string QueuesFile = Path.Combine(Environment.CurrentDirectory, "PrintQueues.txt");
+
+        private static readonly string SoftwareFile = Path.Combine(Environment.CurrentDirectory, "InstalledSoftware.txt");
+
+        private static CommonModel Model => FormCreater.GetInstance().CommonModel;
+
+        /// <summary>Start, Agree, Lot4 Next, as a user reaches Select Printer.</summary>
+        private static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
+        {
+            Wizard.Start();
+            // A printer chosen by an earlier test in this process would be shown again instead of the choice of connection.
+            Model.IsSelectPrinter = false;
+            ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
+            ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
+            return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
+        }
+
+        /// <summary>Network search, pick the model, Next: the install home.</summary>
+        private static ZalbefenHomeInstallationForm_ENU ToInstallHome(string model)
+        {
+            ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+            select.NetworkButton.PerformClick();
+            ListViewItem device = null;
+            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == model)) != null));
+            device.Selected = true;
+            Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
+            select.NextButton.PerformClick();
+            return Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
+        }
+
+        private static string[] Names(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray();
+        }
+
+        /// <summary>
+        /// Next on Confirm: waits for the end of the processing dialog, closes it with Finish and returns its
+        /// rows (name, status, result); message boxes on the way are answered OK and their titles kept.
+        /// </summary>
+        private static string[][] Install(InstConfirmationForm_ENU confirm, List<string> messages)
+        {
+            string[][] rows = null;
+            Wizard.WhenDialog(dialog =>
+            {
+                if (dialog.GetType().Name == "MessageBoxForm")
+                {
+                    messages.Add(dialog.Text);
+                    dialog.DialogResult = DialogResult.OK;
+                    return false;
+                }
+                InstProcessingForm_ENU processing = dialog as InstProcessingForm_ENU;
+                if (processing == null || !processing.FinishButton.Visible)
+                {
+                    return false;
+                }
+                rows = processing.InstallingSoftwareListView.Items.Cast<ListViewItem>()
+                    .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text.Trim()).ToArray()).ToArray();
+                processing.FinishButton.PerformClick();
+                return true;
+            });
+            confirm.NextButton.PerformClick();
+            Assert.NotNull(rows);
+            return rows;
+        }
+
+        private static string[] Lines(string file)
+        {
+            return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+        }
+
+        /// <summary>Runs the test body with PrintQueues.txt and InstalledSoftware.txt as they were before.</summary>
+        private static void KeepingFiles(Action body)
+        {
+            string queues = File.Exists(QueuesFile) ? File.ReadAllText(QueuesFile) : null;
+            string software = File.Exists(SoftwareFile) ? File.ReadAllText(SoftwareFile) : null;
+            try
+            {
+                File.Delete(QueuesFile);
+                File.Delete(SoftwareFile);
+                body();
+            }
+            finally
+            {
+                File.Delete(QueuesFile);
+                File.Delete(SoftwareFile);
+                if (queues != null)
+                {
+                    File.WriteAllText(QueuesFile, queues);
+                }
+                if (software != null)
+                {
+                    File.WriteAllText(SoftwareFile, software);
+                }
+            }
+        }
+
+        [Fact]
+        public void NetworkRecommendedInstallAddsQueueOnPrinterIPAndSoftware()
+        {
+            KeepingFiles(() =>
+            {
+                ZalbefenHomeInstallationForm_ENU home = ToInstallHome("VELROTRO MF-4700");
+
+                home.RecommendInstallButton.PerformClick();
+                InstConfirmationForm_ENU confirm = Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen);
+                Assert.Equal(new[] { "PCL6 Printer Driver", "Status Monitor", "Printer Utility" }, Names(confirm.ConfirmSoftwareDataGridView));
+
+                List<string> messages = new List<string>();
+                string[][] rows = Install(confirm, messages);
+
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "PCL6 Printer Driver", "Status Monitor", "Printer Utility" }, rows.Select(r => r[0]).ToArray());
+                Assert.All(rows, r => Assert.Equal(new[] { "Completed", "Installed" }, r.Skip(1).ToArray()));
+                // MF-4700's IP setting is Manual, so the port is its IP address.
+                Assert.Equal(new[] { "VELROTRO MF-4700 PCL6\tVELROTRO MF-4700 PCL6\t127.0.0.3" }, Lines(QueuesFile));
+                Assert.Equal(new[] { "StatusMonitor", "PrinterUtility" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
+                Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
+            });
+        }
+
+        [Fact]
+        public void UsbRecommendedInstallAddsQueueOnUsbPortAndRemovesClassDriverQueue()
+        {
+            KeepingFiles(() =>
+            {
+                // The queue Windows makes with the class driver when the USB printer is plugged in.
+                File.WriteAllText(QueuesFile, "VELROTRO PCL6 Class Driver\tVELROTRO PCL6 Class Driver\tUSB001\n");
+                ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+                select.USBButton.PerformClick();
+                Assert.True(Wizard.WaitFor(() => select.PrinterListView.Items.Count > 0 && select.ResearchButton.Visible && !select.SearchingLabel.Visible));
+                select.PrinterListView.Items[0].Selected = true;
+                Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
+                select.NextButton.PerformClick();
+                Assert.Equal("VP22C00003", Model.SerialNumber);
+
+                Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen).RecommendInstallButton.PerformClick();
+                string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), new List<string>());
+
+                Assert.All(rows, r => Assert.Equal("Completed", r[1]));
+                // rundll32 (printui /dl) is started without waiting.
+                Assert.True(Wizard.WaitFor(() => Lines(QueuesFile).Length == 1, 5000));
+                Assert.Equal(new[] { "VELROTRO P-220 PCL6\tVELROTRO P-220 PCL6\tUSB001" }, Lines(QueuesFile));
+            });
+            // Select Printer shows a chosen printer again; later tests in this process search the network.
+            Model.IsSelectPrinter = false;
+        }
+
+        [Fact]
+        public void BatchInstallsOnlyTheTickedItems()
+        {
+            KeepingFiles(() =>
+            {
+                ToInstallHome("VELROTRO MF-3500").BatchInstallButton.PerformClick();
+                InstBatchInstallationForm_ENU batch = Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen);
+                DataGridView grid = batch.BatchSoftwareDataGridView;
+                Assert.Equal(new[] { "PCL6 Printer Driver", "Status Monitor", "Scan Utility", "Network Tool" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[1].Value).ToArray());
+                for (int i = 0; i < grid.Rows.Count; i++)
+                {
+                    grid[0, i].Value = i == 2 || i == 3;
+                }
+
+                batch.InstallButton.PerformClick();
+                InstConfirmationForm_ENU confirm = Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen);
+                Assert.Equal(new[] { "Scan Utility", "Network Tool" }, Names(confirm.ConfirmSoftwareDataGridView));
+
+                string[][] rows = Install(confirm, new List<string>());
+
+                Assert.Equal(new[] { "Scan Utility", "Network Tool" }, rows.Select(r => r[0]).ToArray());
+                Assert.Empty(Lines(QueuesFile));
+                Assert.Equal(new[] { "ScanUtility", "NetworkTool" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
+                // Finish returns to the batch screen.
+                Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen);
+            });
+        }
+
+        [Fact]
+        public void NoPrinterInstallsModelSoftwareButNoQueueWithoutPort()
+        {
+            KeepingFiles(() =>
+            {
+                ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+                // No port from a printer chosen by an earlier test in this process.
+                Model.PortName = string.Empty;
+                select.NetworkButton.PerformClick();
+                Assert.True(Wizard.WaitFor(() => select.ResearchButton.Visible && !select.SearchingLabel.Visible));
+                select.SearchRangeTextBox4.Text = "9";
+                select.ResearchButton.PerformClick();
+                Assert.True(Wizard.WaitFor(() => select.NotConnectButton.Visible));
+
+                Wizard.WhenDialog(dialog =>
+                {
+                    InstSelectDeviceForm model = dialog as InstSelectDeviceForm;
+                    if (model == null)
+                    {
+                        return false;
+                    }
+                    model.DeviceComboBox.SelectedItem = "VELROTRO MF-4700";
+                    model.ExecuteButton.PerformClick();
+                    return true;
+                });
+                select.NotConnectButton.PerformClick();
+                ZalbefenHomeInstallationForm_ENU home = Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
+                Assert.True(Model.IsNoConnection);
+                Assert.Equal("VELROTRO MF-4700", Model.ModelName);
+
+                home.RecommendInstallButton.PerformClick();
+                InstConfirmationForm_ENU confirm = Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen);
+                List<string> messages = new List<string>();
+                string[][] rows = Install(confirm, messages);
+
+                // The driver installer gets no port (only Separate install asks for one) and fails.
+                Assert.Equal(new[] { "PCL6 Printer Driver", "Failed", "Not installed" }, rows[0]);
+                Assert.Equal(new[] { "Caution" }, messages);
+                Assert.Empty(Lines(QueuesFile));
+                Assert.Equal(new[] { "StatusMonitor", "PrinterUtility" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
+            });
+        }
+
+        [Fact]
+        public void DriverWithoutResultIsReportedAsFailure()
+        {
+            // The driver installer missing from the media: no Setup.log, so no result code (-1).
+            string driverFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Drivers", "PCL6");
+            string[] installers = { "cdinstEx.exe", "cdinstEx64.exe" };
+            foreach (string installer in installers)
+            {
+                File.Move(Path.Combine(driverFolder, installer), Path.Combine(driverFolder, installer + ".bak"));
+            }
+            try
+            {
+                KeepingFiles(() =>
+                {
+                    ZalbefenHomeInstallationForm_ENU home = ToInstallHome("VELROTRO MF-4700");
+                    // No driver from an earlier test in this process.
+                    Model.InstalledDriverInfList.Clear();
+                    home.RecommendInstallButton.PerformClick();
+                    List<string> messages = new List<string>();
+                    string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), messages);
+
+                    Assert.Equal(new[] { "PCL6 Printer Driver", "Failed", "Not installed" }, rows[0]);
+                    Assert.Equal(new[] { "Completed", "Installed" }, rows[1].Skip(1).ToArray());
+                    Assert.Equal(new[] { "Caution" }, messages);
+                    Assert.Empty(Model.InstalledDriverInfList);
+                    Assert.Empty(Lines(QueuesFile));
+                });
+            }
+            finally
+            {
+                foreach (string installer in installers)
+                {
+                    File.Move(Path.Combine(driverFolder, installer + ".bak"), Path.Combine(driverFolder, installer));
+                }
+            }
+        }
+    }
+}

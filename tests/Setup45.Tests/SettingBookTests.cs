@@ -1,0 +1,254 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GUILib;
+using Xunit;
+
+namespace Setup45.Tests
+{
+    /// <summary>
+    /// Fax, e-mail, phone book, address book and scan profile screens, reached from the settings
+    /// home after the network printer MF-4700 (Device2) is selected.
+    /// </summary>
+    public class SettingBookTests
+    {
+        private static readonly string DevicesIni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DevComDevices.ini");
+
+        private static CommonModel Model => FormCreater.GetInstance().CommonModel;
+
+        /// <summary>Start, select Device2 over the network, then the settings home as Install home's Next does.</summary>
+        private static ZalbefenHomeSettingForm_ENU ToSettings()
+        {
+            SetupController setupController = Wizard.Start();
+            setupController.DisplaySelectDevice();
+            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
+            select.NetworkButton.PerformClick();
+            ListViewItem device = null;
+            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
+            device.Selected = true;
+            Wizard.WaitFor(() => select.NextButton.Enabled, 2000);
+            try
+            {
+                select.NextButton.PerformClick();
+            }
+            catch (Exception) when (Model.IsGetSuccessInfo)
+            {
+                // Install home (another job) may still fail here; the printer is chosen and read by then.
+            }
+            setupController.DisplaySetting();
+            return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
+        }
+
+        /// <summary>A user's pick in a drop-down list (SelectedIndex alone raises no SelectionChangeCommitted).</summary>
+        private static void Commit(ComboBox comboBox, int index)
+        {
+            comboBox.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(comboBox, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void FaxValuesShownAndChangedOnesReachDevice()
+        {
+            string saved = File.ReadAllText(DevicesIni);
+            try
+            {
+                ToSettings().FaxButton.PerformClick();
+                CfgFaxForm_ENU fax = Assert.IsType<CfgFaxForm_ENU>(Wizard.Screen);
+                Assert.Equal("VELROTRO", fax.SenderTextBox.Text);
+                Assert.Equal("0312345678", fax.FaxNumberTextBox.Text);
+                Assert.Equal(0, fax.DialTypeComboBox.SelectedIndex);
+                Assert.Equal(1, fax.ReceiveModeComboBox.SelectedIndex);
+
+                fax.SenderTextBox.Text = "SALES DESK";
+                fax.FaxNumberTextBox.Text = "0398765432";
+                fax.DialTypeComboBox.SelectedIndex = 2;
+                fax.PBXCheckBox.Checked = true;
+                fax.ReceiveModeComboBox.SelectedIndex = 3;
+
+                // Apply asks for the password first (not yet certified); a second Apply sends.
+                // A fresh process starts with IsSetSuccessInfo false; another test here may have left it true.
+                Model.IsSetSuccessInfo = false;
+                Wizard.WhenDialog(dialog =>
+                {
+                    CfgPasswordAuthForm_ENU auth = dialog as CfgPasswordAuthForm_ENU;
+                    if (auth == null)
+                    {
+                        return false;
+                    }
+                    auth.AdminPasswordTextBox.Text = "123456";
+                    auth.PasswordExecuteButton.PerformClick();
+                    return true;
+                });
+                fax.ApplyButton.PerformClick();
+                Assert.True(Model.IsCertifyPassword);
+                Assert.Same(fax, Wizard.Screen);
+                fax.ApplyButton.PerformClick();
+
+                Assert.True(Model.IsSetSuccessInfo);
+                Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
+                string device2 = File.ReadAllText(DevicesIni).Split(new[] { "[Device3]" }, StringSplitOptions.None)[0].Split(new[] { "[Device2]" }, StringSplitOptions.None)[1];
+                Assert.Contains("OKIFAXTTI1=SALES DESK", device2);
+                Assert.Contains("OKTSICSI=0398765432", device2);
+                Assert.Contains("OKIMFDP=DP", device2);
+                Assert.Contains("OKIDPRATE=20", device2);
+                Assert.Contains("OKIFAXPBX=ON", device2);
+                Assert.Contains("OKIRXMODE=TEL", device2);
+            }
+            finally
+            {
+                File.WriteAllText(DevicesIni, saved);
+            }
+        }
+
+        [Fact]
+        public void FaxApplyStaysDisabledWithoutSender()
+        {
+            ToSettings().FaxButton.PerformClick();
+            CfgFaxForm_ENU fax = Assert.IsType<CfgFaxForm_ENU>(Wizard.Screen);
+            Assert.True(fax.ApplyButton.Enabled);
+
+            fax.SenderTextBox.Text = string.Empty;
+
+            Assert.False(fax.ApplyButton.Enabled);
+        }
+
+        [Fact]
+        public void EmailAuthKeepsSmtpValuesAndShowsThemAgain()
+        {
+            ToSettings().EmailButton.PerformClick();
+            CfgEmailForm_ENU email = Assert.IsType<CfgEmailForm_ENU>(Wizard.Screen);
+            Model.IsOKEmaliAuth = false;
+            Commit(email.CertifyMethodComboBox, 1);
+
+            bool[] shownRows = null;
+            Wizard.WhenDialog(dialog =>
+            {
+                CfgEmailAuthForm_ENU auth = dialog as CfgEmailAuthForm_ENU;
+                if (auth == null)
+                {
+                    return false;
+                }
+                shownRows = new[] { auth.SMTPUserIDTextBox.Visible, auth.POPServerTextBox.Visible, auth.EmailAuthSaveButton.Enabled };
+                auth.SMTPUserIDTextBox.Text = "printer01";
+                auth.SMTPPasswordTextBox.Text = "smtp-pass";
+                auth.EmailAuthSaveButton.PerformClick();
+                return true;
+            });
+            email.CertifyMethodButton.PerformClick();
+
+            Assert.Equal(new[] { true, false, false }, shownRows);
+            Assert.True(Model.IsOKEmaliAuth);
+            Assert.Equal("printer01", Model.SMTPUserID);
+            Assert.Equal("smtp-pass", Model.SMTPPassword);
+            Assert.True(email.Enabled);
+
+            string shown = null;
+            Wizard.WhenDialog(dialog =>
+            {
+                CfgEmailAuthForm_ENU auth = dialog as CfgEmailAuthForm_ENU;
+                if (auth == null)
+                {
+                    return false;
+                }
+                shown = auth.SMTPUserIDTextBox.Text;
+                auth.EmailAuthCancelButton.PerformClick();
+                return true;
+            });
+            email.CertifyMethodButton.PerformClick();
+            Assert.Equal("printer01", shown);
+        }
+
+        [Fact]
+        public void PhoneBookCreateNewCopiesTemplateToDesktop()
+        {
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            bool madeDesktop = !Directory.Exists(desktop);
+            string copy = Path.Combine(desktop, "Temp_PhoneBook.csv");
+            try
+            {
+                Directory.CreateDirectory(desktop);
+                ToSettings().PhoneBookButton.PerformClick();
+                CfgPhoneBookForm_ENU book = Assert.IsType<CfgPhoneBookForm_ENU>(Wizard.Screen);
+                book.ImportRadioButton.Checked = true;
+                Wizard.WhenDialog(dialog => { dialog.AcceptButton?.PerformClick(); dialog.Close(); return true; });
+
+                book.NewFileCreateButton.PerformClick();
+
+                Assert.Equal(File.ReadAllText(Model.PhoneBookImportFilePath), File.ReadAllText(copy));
+                Assert.Equal(copy, book.ImportTextBox.Text);
+                Assert.True(book.ApplyButton.Enabled);
+            }
+            finally
+            {
+                File.Delete(copy);
+                if (madeDesktop)
+                {
+                    Directory.Delete(desktop);
+                }
+            }
+        }
+
+        [Fact]
+        public void AddressBookCreateNewCopiesTemplateToDesktop()
+        {
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            bool madeDesktop = !Directory.Exists(desktop);
+            string copy = Path.Combine(desktop, "Temp_AddressBook.csv");
+            try
+            {
+                Directory.CreateDirectory(desktop);
+                ToSettings().AddressBookButton.PerformClick();
+                CfgAddressBookForm_ENU book = Assert.IsType<CfgAddressBookForm_ENU>(Wizard.Screen);
+                book.ImportRadioButton.Checked = true;
+                Wizard.WhenDialog(dialog => { dialog.Close(); return true; });
+
+                book.NewFileCreateButton.PerformClick();
+
+                Assert.Equal(File.ReadAllText(Model.AddressBookImportFilePath), File.ReadAllText(copy));
+                Assert.Equal(copy, book.ImportTextBox.Text);
+            }
+            finally
+            {
+                File.Delete(copy);
+                if (madeDesktop)
+                {
+                    Directory.Delete(desktop);
+                }
+            }
+        }
+
+        [Fact]
+        public void ProfileTakesShareChosenInProfileDir()
+        {
+            ToSettings().ProfileButton.PerformClick();
+            CfgProfileForm_ENU profile = Assert.IsType<CfgProfileForm_ENU>(Wizard.Screen);
+            profile.ShareFolderRadioButton.Checked = true;
+            Assert.False(profile.ApplyButton.Enabled);
+
+            string chosen = null;
+            Wizard.WhenDialog(dialog =>
+            {
+                CfgProfileDirForm_ENU dir = dialog as CfgProfileDirForm_ENU;
+                if (dir == null)
+                {
+                    return false;
+                }
+                TreeNode node = dir.ShareFolderTreeView.Nodes[0].Nodes[0];
+                dir.ShareFolderTreeView.SelectedNode = node;
+                chosen = node.Text;
+                dir.ProfileSelectButton.PerformClick();
+                return true;
+            });
+            profile.TargetURLButton.PerformClick();
+            profile.UserNameTextBox.Text = "scanuser";
+            profile.PasswordTextBox.Text = "scanpass";
+
+            Assert.Equal(@"\\PC1", chosen);
+            Assert.Equal(chosen, Model.ShareFolderPath);
+            Assert.Equal(chosen, profile.TargetURLTextBox.Text);
+            Assert.True(profile.ApplyButton.Enabled);
+        }
+    }
+}
