@@ -103,6 +103,10 @@ namespace Setup45
 			// chosen in CreateEvent.
 			this.isNicAuthHash = true;
 
+			// This dialog sends no setting. The Apply that opens it reads IsSetSuccessInfo next, so an
+			// earlier setting's success (a changed password also clears IsCertifyPassword) must not count.
+			this.formCreater.CommonModel.IsSetSuccessInfo = false;
+
 			string initialPass = null;
 
 

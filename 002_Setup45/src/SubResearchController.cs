@@ -254,11 +254,12 @@ namespace Setup45
 
             string message = string.Format("SelectPrinterInfo PrinterName:{0}, IPAddressSetting:{1}, PortName:{2}, ShortName:{3}, SerialNumber:{4}, MACAddress:{5}", formCreater.CommonModel.ModelName, formCreater.CommonModel.IPAddressSetting, formCreater.CommonModel.PortName, formCreater.CommonModel.ShortName, formCreater.CommonModel.SerialNumber, formCreater.CommonModel.MacAddress);
             setupCommonController.WriteLogFile(message);
-            // Handlers are detached before closing. This class is a singleton and CreateEvent
-            // subscribes again on every Initialize, so without this each reopening would stack
-            // duplicate handlers.
-            DisposeControl();
+            // Closed before its controls are disposed: Mono leaves the main window disabled when a
+            // modal form is disposed before it closes. Handlers are then detached: this class is a
+            // singleton and CreateEvent subscribes again on every Initialize, so without this each
+            // reopening would stack duplicate handlers.
             researchForm.Close();
+            DisposeControl();
         }
 
         /// <summary>
@@ -272,8 +273,8 @@ namespace Setup45
             // confirmed selection. Initialize resets it to false on every opening.
             formCreater.CommonModel.IsResearchCanceled = true;
 
-            DisposeControl();
             researchForm.Close();
+            DisposeControl();
         }
 
         /// <summary>

@@ -55,6 +55,8 @@ namespace DevCom
         private const int ERR_NOSECURITY = 21;  // encrypted request to a device without security ability
         private const string OID_IPSETTING = "1.3.6.1.4.1.2001.1.2.1.1.60.0";
         private const string UNKNOWN = "\"?\"";
+        // Milliseconds a search listens for answers before its "END", as a network discovery does.
+        private const int LISTEN_TIME = 1000;
 
         private static readonly DevComMain instance = new DevComMain();
 
@@ -272,6 +274,7 @@ namespace DevCom
                         }
                         found(device);
                     }
+                    Thread.Sleep(LISTEN_TIME);
                     if (Volatile.Read(ref this.searchId) == id)
                     {
                         end();

@@ -120,7 +120,6 @@ namespace Setup45.Tests
             }
             finally
             {
-                Model.IsAlreadySetEmail = false;
                 RemoveDriver(oldQueues);
             }
         }
@@ -209,7 +208,6 @@ namespace Setup45.Tests
         {
             string devicesIni = Path.Combine(Dir, "DevComDevices.ini");
             string savedDevices = File.ReadAllText(devicesIni);
-            int supportCloning = Model.IniSupportCloning;
             try
             {
                 ToComplete();
@@ -250,8 +248,6 @@ namespace Setup45.Tests
             }
             finally
             {
-                Model.IniSupportCloning = supportCloning;
-                Model.IsAlreadySetFax = false;
                 File.WriteAllText(devicesIni, savedDevices);
             }
         }

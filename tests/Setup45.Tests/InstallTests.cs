@@ -24,8 +24,6 @@ namespace Setup45.Tests
         private static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
         {
             Wizard.Start();
-            // A printer chosen by an earlier test in this process would be shown again instead of the choice of connection.
-            Model.IsSelectPrinter = false;
             ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
             ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
             return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
@@ -157,8 +155,6 @@ namespace Setup45.Tests
                 Assert.True(Wizard.WaitFor(() => Lines(QueuesFile).Length == 1, 5000));
                 Assert.Equal(new[] { "VELROTRO P-220 PCL6\tVELROTRO P-220 PCL6\tUSB001" }, Lines(QueuesFile));
             });
-            // Select Printer shows a chosen printer again; later tests in this process search the network.
-            Model.IsSelectPrinter = false;
         }
 
         [Fact]
@@ -196,8 +192,6 @@ namespace Setup45.Tests
             KeepingFiles(() =>
             {
                 ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
-                // No port from a printer chosen by an earlier test in this process.
-                Model.PortName = string.Empty;
                 select.NetworkButton.PerformClick();
                 Assert.True(Wizard.WaitFor(() => select.ResearchButton.Visible && !select.SearchingLabel.Visible));
                 select.SearchRangeTextBox4.Text = "9";
@@ -248,8 +242,6 @@ namespace Setup45.Tests
                 KeepingFiles(() =>
                 {
                     ZalbefenHomeInstallationForm_ENU home = ToInstallHome("VELROTRO MF-4700");
-                    // No driver from an earlier test in this process.
-                    Model.InstalledDriverInfList.Clear();
                     home.RecommendInstallButton.PerformClick();
                     List<string> messages = new List<string>();
                     string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), messages);

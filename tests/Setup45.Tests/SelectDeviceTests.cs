@@ -15,8 +15,6 @@ namespace Setup45.Tests
         private static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
         {
             Wizard.Start();
-            // A printer chosen by an earlier test in this process would be shown again instead of the choice of connection.
-            FormCreater.GetInstance().CommonModel.IsSelectPrinter = false;
             ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
             ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
             return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);

@@ -31,7 +31,6 @@ namespace Setup45.Tests
         private static ZalbefenSelectDeviceForm_ENU SearchNetwork()
         {
             Wizard.Start();
-            Model.IsSelectPrinter = false;
             ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
             ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
             ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);

@@ -29,14 +29,8 @@ namespace Setup45.Tests
             Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
             device.Selected = true;
             Wizard.WaitFor(() => select.NextButton.Enabled, 2000);
-            try
-            {
-                select.NextButton.PerformClick();
-            }
-            catch (Exception) when (Model.IsGetSuccessInfo)
-            {
-                // Install home (another job) may still fail here; the printer is chosen and read by then.
-            }
+            select.NextButton.PerformClick();
+            Assert.True(Model.IsGetSuccessInfo);
             setupController.DisplaySetting();
             return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
         }
@@ -68,8 +62,6 @@ namespace Setup45.Tests
                 fax.ReceiveModeComboBox.SelectedIndex = 3;
 
                 // Apply asks for the password first (not yet certified); a second Apply sends.
-                // A fresh process starts with IsSetSuccessInfo false; another test here may have left it true.
-                Model.IsSetSuccessInfo = false;
                 Wizard.WhenDialog(dialog =>
                 {
                     CfgPasswordAuthForm_ENU auth = dialog as CfgPasswordAuthForm_ENU;
@@ -119,7 +111,6 @@ namespace Setup45.Tests
         {
             ToSettings().EmailButton.PerformClick();
             CfgEmailForm_ENU email = Assert.IsType<CfgEmailForm_ENU>(Wizard.Screen);
-            Model.IsOKEmaliAuth = false;
             Commit(email.CertifyMethodComboBox, 1);
 
             bool[] shownRows = null;

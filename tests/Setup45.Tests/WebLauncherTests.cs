@@ -4,7 +4,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading.Tasks;
 using Xunit;
 
 namespace Setup45.Tests
@@ -37,21 +36,22 @@ namespace Setup45.Tests
             return port;
         }
 
+        /// <remarks>Synchronous: an awaiting test would let the later tests go on on a pool thread, away from the wizard's window.</remarks>
         [Fact]
-        public async Task PostsTheFormDataToTheUrlAndStaysOpen()
+        public void PostsTheFormDataToTheUrlAndStaysOpen()
         {
             int port = FreePort();
             using (var listener = new HttpListener())
             {
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
-                var contextTask = listener.GetContextAsync();
+                IAsyncResult request = listener.BeginGetContext(null, null);
                 using (var process = StartWebLauncher("/u http://127.0.0.1:" + port + "/reg /d \"SerialNumber=AB12%2034\""))
                 {
                     try
                     {
-                        Assert.True(await Task.WhenAny(contextTask, Task.Delay(WaitMilliseconds)) == contextTask, "WebLauncher sent no request");
-                        var context = await contextTask;
+                        Assert.True(request.AsyncWaitHandle.WaitOne(WaitMilliseconds), "WebLauncher sent no request");
+                        var context = listener.EndGetContext(request);
                         string body;
                         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                         {

@@ -13,6 +13,10 @@ namespace Setup45.Tests
         public static SetupController Start()
         {
             SetupController setupController = SetupController.GetInstance();
+            // The window answers only on the thread that made it (an awaiting test would go on on a pool thread).
+            Assert.False(setupController.SetupForm.InvokeRequired, "The wizard is driven from another thread than the one that made its window.");
+            // A fresh start's state: FormCreater makes CommonModel once per process, and an earlier test's choices stay in it.
+            setupController.FormCreater.CommonModel = new CommonModel();
             Assert.True(setupController.SetupForm.Initialize());
             setupController.CreateInitialEvent();
             setupController.SetupForm.Show();
