@@ -389,7 +389,8 @@ namespace Setup45
                 string manualFile = manualFileList[1];                              //ファイル名
                 int pos = manualFile.LastIndexOf(@"\");
                 string filename = @"\" + Path.GetFileName(manualFile);              //マニュアルファイル名
-                string directryName = Path.GetDirectoryName(manualFile);            //マニュアルディレクトリ名
+                // Mono (MONO_IOMAP) returns this with '/'; the code below splits it at '\'.
+                string directryName = Path.GetDirectoryName(manualFile).Replace('/', '\\');            //マニュアルディレクトリ名
                 if (formCreater.CommonModel.TargetManualType != 0)
                 {
                     pos = directryName.LastIndexOf(@"\");

@@ -530,7 +530,13 @@ namespace Setup45
             // The Port column of a network row holds the device's IP address, so this opens the
             // device's web page in the default browser.
             string argument = string.Format("http://{0}", this.printerListView.Items[selectedPrinterIndex].SubItems[(int)listView.Port].Text);
-            System.Diagnostics.Process.Start(argument);
+            try
+            {
+                System.Diagnostics.Process.Start(argument);
+            }
+            catch (System.Exception)
+            {
+            }
         }
 
         /// <summary>
