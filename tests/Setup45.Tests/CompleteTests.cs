@@ -24,16 +24,7 @@ namespace Setup45.Tests
         /// <summary>Start, select the MF-4700 (Device2, JP1 user) over the network, read it, then Complete.</summary>
         private static void ToComplete()
         {
-            SetupController setupController = Wizard.Start();
-            setupController.DisplaySelectDevice();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
-            device.Selected = true;
-            Wizard.WaitFor(() => select.NextButton.Enabled, 2000);
-            select.NextButton.PerformClick();
-            Assert.True(Model.IsGetSuccessInfo);
+            SetupController setupController = Wizard.StartWithNetworkPrinter();
             setupController.DisplayComplete();
         }
 

@@ -21,15 +21,7 @@ namespace Setup45.Tests
         /// <summary>Start, select Device2 (MF-4700, 127.0.0.3) over the network, settings home, Panel language.</summary>
         private static CfgLanguageForm_ENU ToLanguage()
         {
-            SetupController setupController = Wizard.Start();
-            setupController.DisplaySelectDevice();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
-            device.Selected = true;
-            Wizard.WaitFor(() => select.NextButton.Enabled, 2000);
-            select.NextButton.PerformClick();
+            SetupController setupController = Wizard.StartWithNetworkPrinter();
             setupController.DisplaySetting();
             Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen).LanguageButton.PerformClick();
             return Assert.IsType<CfgLanguageForm_ENU>(Wizard.Screen);

@@ -22,16 +22,7 @@ namespace Setup45.Tests
         /// <summary>Start, select Device2 over the network (Next reads it), then the settings home.</summary>
         private static ZalbefenHomeSettingForm_ENU ToSettings()
         {
-            SetupController setupController = Wizard.Start();
-            setupController.DisplaySelectDevice();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
-            device.Selected = true;
-            Wizard.WaitFor(() => select.NextButton.Enabled, 2000);
-            select.NextButton.PerformClick();
-            Assert.True(Model.IsGetSuccessInfo);
+            SetupController setupController = Wizard.StartWithNetworkPrinter();
             setupController.DisplaySetting();
             return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using GUILib;
 using Xunit;
 
 namespace Setup45.Tests
@@ -21,6 +22,24 @@ namespace Setup45.Tests
             setupController.CreateInitialEvent();
             setupController.SetupForm.Show();
             Application.DoEvents();
+            return setupController;
+        }
+
+        /// <summary>
+        /// Starts, searches the network, picks the MF-4700 (Device2) and clicks Next, which reads the printer.
+        /// </summary>
+        public static SetupController StartWithNetworkPrinter()
+        {
+            SetupController setupController = Start();
+            setupController.DisplaySelectDevice();
+            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Screen);
+            select.NetworkButton.PerformClick();
+            ListViewItem device = null;
+            Assert.True(WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
+            device.Selected = true;
+            WaitFor(() => select.NextButton.Enabled, 2000);
+            select.NextButton.PerformClick();
+            Assert.True(setupController.FormCreater.CommonModel.IsGetSuccessInfo);
             return setupController;
         }
 
