@@ -84,7 +84,7 @@ namespace Setup45
                 {
                     // 2021.6 ドライバー総合版導入に伴い変更
                     string targetDriverName = softwareList[i][0];
-                    string windowsRoot = Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\DriverStore\\FileRepository";
+                    string windowsRoot = this.setupCommonController.SystemPath + "\\DriverStore\\FileRepository";
 
                     string infFilename = softwareList[i][12];
                     try

@@ -372,11 +372,11 @@ namespace Setup45
         }
 
         /// <summary>
-        /// Closing asks first, except for CloseFormByNoMessage.
+        /// Closing asks first, except for CloseFormByNoMessage and once the Complete screen was reached.
         /// </summary>
         private void SetupForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (formCreater.CommonModel.IsSilentFormClose)
+            if (formCreater.CommonModel.IsSilentFormClose || formCreater.CommonModel.IsComplete)
             {
                 return;
             }

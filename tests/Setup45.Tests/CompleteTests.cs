@@ -91,7 +91,40 @@ namespace Setup45.Tests
         }
 
         [Fact]
-        public void WithoutSupportedQueueTestScreenOffersOnlyEmailTest()
+        public void FinishClosesWithoutAsking()
+        {
+            ToComplete();
+            string asked = null;
+            bool done = false;
+            Wizard.WhenDialog(dialog =>
+            {
+                if (!done)
+                {
+                    asked = dialog.Text;
+                    dialog.DialogResult = DialogResult.No;
+                }
+                return true;
+            });
+            bool? closing = null;
+            // Runs after SetupForm's own handler; keeps the shared window open for the other tests.
+            FormClosingEventHandler watch = (sender, e) => { closing = !e.Cancel; e.Cancel = true; };
+            SetupForm.GetInstance().FormClosing += watch;
+            try
+            {
+                Find("NextButton").PerformClick();
+            }
+            finally
+            {
+                SetupForm.GetInstance().FormClosing -= watch;
+                done = true;
+            }
+
+            Assert.Null(asked);
+            Assert.True(closing);
+        }
+
+        [Fact]
+        public void WithoutSupportedQueueTestScreenOffersOnlyEmailTestWhichShowsItsMessage()
         {
             string oldQueues = ReadOrNull(Path.Combine(Dir, "PrintQueues.txt"));
             try
@@ -108,6 +141,21 @@ namespace Setup45.Tests
                 Assert.False(test.MenumapButton.Visible);
                 Assert.True(test.EmailTestButton.Visible);
                 Assert.Equal(118, test.EmailTestButton.Top);
+
+                // The address typed, Execute: the information message, then the dialog closes.
+                Wizard.WhenDialog(d =>
+                {
+                    CompleteTestEmailForm_ENU email = d as CompleteTestEmailForm_ENU;
+                    if (email == null) return false;
+                    email.EmailAddressTextBox.Text = "admin@example.com";
+                    email.TestEmailExecuteButton.PerformClick();
+                    return true;
+                });
+                string message = null;
+                Wizard.WhenDialog(d => { if (d is CompleteTestEmailForm_ENU) return false; message = d.Text; d.Close(); return true; });
+                test.EmailTestButton.PerformClick();
+                Assert.Equal("Information", message);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is CompleteTestEmailForm_ENU && f.Visible);
             }
             finally
             {

@@ -82,21 +82,27 @@ namespace Setup45.Tests
             return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
         }
 
-        /// <summary>Runs the test body with PrintQueues.txt and InstalledSoftware.txt as they were before.</summary>
+        /// <summary>
+        /// Runs the test body with no driver installed (no queue, empty driver store) and puts PrintQueues.txt and
+        /// InstalledSoftware.txt back as they were before.
+        /// </summary>
         private static void KeepingFiles(Action body)
         {
             string queues = File.Exists(QueuesFile) ? File.ReadAllText(QueuesFile) : null;
             string software = File.Exists(SoftwareFile) ? File.ReadAllText(SoftwareFile) : null;
+            string store = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System32", "DriverStore");
             try
             {
                 File.Delete(QueuesFile);
                 File.Delete(SoftwareFile);
+                if (Directory.Exists(store)) Directory.Delete(store, true);
                 body();
             }
             finally
             {
                 File.Delete(QueuesFile);
                 File.Delete(SoftwareFile);
+                if (Directory.Exists(store)) Directory.Delete(store, true);
                 if (queues != null)
                 {
                     File.WriteAllText(QueuesFile, queues);
@@ -225,6 +231,63 @@ namespace Setup45.Tests
                 Assert.Empty(Lines(QueuesFile));
                 Assert.Equal(new[] { "StatusMonitor", "PrinterUtility" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
             });
+        }
+
+        [Theory]
+        [InlineData(3, "Restart required", "Not installed", false)]
+        [InlineData(5, "Canceled", "Newer version installed", false)]
+        [InlineData(99, "Canceled", "Canceled", false)]
+        [InlineData(7, "Failed", "Not installed", true)]
+        public void InstallerResultCodeDecidesStatusAndResult(int code, string status, string result, bool caution)
+        {
+            // Status Monitor's installer answers with the code in the Setup.log it is told to write (/file"<path>").
+            string installer = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Software", "StatusMonitor", "Setup.exe");
+            File.Copy(installer, installer + ".bak", true);
+            try
+            {
+                File.WriteAllText(installer, "#!/bin/sh\nfor a; do case $a in /file?*) log=$(printf '%s' \"${a#/file}\" | sed -e 's/^[A-Za-z]://' -e 's/\\\\/\\//g') ;; esac; done\n"
+                    + "printf '[ResponseResult]\\nResultCode=" + code + "\\n' > \"$log\"\n");
+                KeepingFiles(() =>
+                {
+                    ToInstallHome("VELROTRO MF-4700").RecommendInstallButton.PerformClick();
+                    List<string> messages = new List<string>();
+                    string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), messages);
+
+                    Assert.Equal(new[] { "Completed", "Installed" }, rows[0].Skip(1).ToArray());
+                    Assert.Equal(new[] { "Status Monitor", status, result }, rows[1]);
+                    Assert.Equal(caution ? new[] { "Caution" } : new string[0], messages);
+                });
+            }
+            finally
+            {
+                File.Copy(installer + ".bak", installer, true);
+                File.Delete(installer + ".bak");
+            }
+        }
+
+        [Theory]
+        [InlineData("1.2.0.0", true)]
+        [InlineData("1.10.0.0", true)]
+        [InlineData("1.1.9.0", false)]
+        public void DriverInStoreOfMediaVersionOrNewerIsMarkedInstalled(string storeVersion, bool installed)
+        {
+            // The media's INF is DriverVer 1.2.0.0; the driver store holds the INF of the installed driver.
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string repository = Path.Combine(dir, "System32", "DriverStore", "FileRepository", "VELROTRO_PCL6.inf_amd64");
+            Directory.CreateDirectory(repository);
+            File.WriteAllText(Path.Combine(repository, "VELROTRO_PCL6.inf"),
+                File.ReadAllText(Path.Combine(dir, "Drivers", "PCL6", "VELROTRO_PCL6.inf")).Replace("1.2.0.0", storeVersion));
+            try
+            {
+                ToInstallHome("VELROTRO MF-4700").BatchInstallButton.PerformClick();
+                DataGridView grid = Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen).BatchSoftwareDataGridView;
+
+                Assert.Equal(installed ? "PCL6 Printer Driver (Installed)" : "PCL6 Printer Driver", grid[1, 0].Value);
+            }
+            finally
+            {
+                Directory.Delete(Path.Combine(dir, "System32", "DriverStore"), true);
+            }
         }
 
         [Fact]

@@ -52,6 +52,8 @@ namespace Setup45.Tests
                 },
                 select.PrinterListView.Items.Cast<ListViewItem>().Select(Row).OrderBy(row => row[0]).ToArray());
             Assert.False(select.NotifyLabel.Visible);
+            // Next waits for a printer to be chosen.
+            Assert.False(select.NextButton.Enabled);
         }
 
         [Fact]
