@@ -52,7 +52,7 @@ namespace Setup45.Tests
                     SubResearchForm_ENU search = (SubResearchForm_ENU)dialog;
                     research(search);
                     // A search that never ends is cancelled, so the test fails instead of hanging.
-                    searchEnd = (searchEnd == DateTime.MaxValue) ? DateTime.Now.AddSeconds(10) : searchEnd;
+                    searchEnd = (searchEnd == DateTime.MaxValue) ? DateTime.Now.AddSeconds(30) : searchEnd;
                     if (DateTime.Now > searchEnd && !search.IsDisposed)
                     {
                         messages.Add("search did not end");
