@@ -105,19 +105,8 @@ namespace Setup45.Tests
                 }
                 return true;
             });
-            bool? closing = null;
-            // Runs after SetupForm's own handler; keeps the shared window open for the other tests.
-            FormClosingEventHandler watch = (sender, e) => { closing = !e.Cancel; e.Cancel = true; };
-            SetupForm.GetInstance().FormClosing += watch;
-            try
-            {
-                Find("NextButton").PerformClick();
-            }
-            finally
-            {
-                SetupForm.GetInstance().FormClosing -= watch;
-                done = true;
-            }
+            bool? closing = Wizard.Closes(Find("NextButton").PerformClick);
+            done = true;
 
             Assert.Null(asked);
             Assert.True(closing);

@@ -271,23 +271,20 @@ namespace Setup45.Tests
         [InlineData("1.1.9.0", false)]
         public void DriverInStoreOfMediaVersionOrNewerIsMarkedInstalled(string storeVersion, bool installed)
         {
-            // The media's INF is DriverVer 1.2.0.0; the driver store holds the INF of the installed driver.
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            string repository = Path.Combine(dir, "System32", "DriverStore", "FileRepository", "VELROTRO_PCL6.inf_amd64");
-            Directory.CreateDirectory(repository);
-            File.WriteAllText(Path.Combine(repository, "VELROTRO_PCL6.inf"),
-                File.ReadAllText(Path.Combine(dir, "Drivers", "PCL6", "VELROTRO_PCL6.inf")).Replace("1.2.0.0", storeVersion));
-            try
+            KeepingFiles(() =>
             {
+                // The media's INF is DriverVer 1.2.0.0; the driver store holds the INF of the installed driver.
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                string repository = Path.Combine(dir, "System32", "DriverStore", "FileRepository", "VELROTRO_PCL6.inf_amd64");
+                Directory.CreateDirectory(repository);
+                File.WriteAllText(Path.Combine(repository, "VELROTRO_PCL6.inf"),
+                    File.ReadAllText(Path.Combine(dir, "Drivers", "PCL6", "VELROTRO_PCL6.inf")).Replace("1.2.0.0", storeVersion));
+
                 ToInstallHome("VELROTRO MF-4700").BatchInstallButton.PerformClick();
                 DataGridView grid = Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen).BatchSoftwareDataGridView;
 
                 Assert.Equal(installed ? "PCL6 Printer Driver (Installed)" : "PCL6 Printer Driver", grid[1, 0].Value);
-            }
-            finally
-            {
-                Directory.Delete(Path.Combine(dir, "System32", "DriverStore"), true);
-            }
+            });
         }
 
         [Fact]

@@ -75,24 +75,14 @@ namespace Setup45.Tests
             Wizard.Start();
             ZalbefenWelcomeForm_NLD welcome = Welcome;
             string asked = null;
-            bool? closing = null;
-            // Runs after SetupForm's own handler; keeps the shared window open for the other tests.
-            FormClosingEventHandler watch = (sender, e) => { closing = !e.Cancel; e.Cancel = true; };
-            SetupForm.GetInstance().FormClosing += watch;
-            try
+            Wizard.WhenDialog(dialog =>
             {
-                Wizard.WhenDialog(dialog =>
-                {
-                    asked = dialog.Text;
-                    dialog.DialogResult = answer;
-                    return true;
-                });
-                welcome.BackButton.PerformClick();
-            }
-            finally
-            {
-                SetupForm.GetInstance().FormClosing -= watch;
-            }
+                asked = dialog.Text;
+                dialog.DialogResult = answer;
+                return true;
+            });
+
+            bool? closing = Wizard.Closes(welcome.BackButton.PerformClick);
 
             Assert.Equal("Caution", asked);
             Assert.Equal(closes, closing);

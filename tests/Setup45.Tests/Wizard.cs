@@ -65,6 +65,27 @@ namespace Setup45.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Runs click and tells whether the main window then closes (null: nothing closed it). The close itself is
+        /// held back, so the shared window stays for the other tests.
+        /// </summary>
+        public static bool? Closes(Action click)
+        {
+            bool? closing = null;
+            // Runs after SetupForm's own handler, which may have asked and cancelled.
+            FormClosingEventHandler watch = (sender, e) => { closing = !e.Cancel; e.Cancel = true; };
+            SetupForm.GetInstance().FormClosing += watch;
+            try
+            {
+                click();
+            }
+            finally
+            {
+                SetupForm.GetInstance().FormClosing -= watch;
+            }
+            return closing;
+        }
+
         /// <summary>Lets queued UI work run until done() or the time is up.</summary>
         public static bool WaitFor(Func<bool> done, int milliseconds = 10000)
         {
