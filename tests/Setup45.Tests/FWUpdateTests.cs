@@ -47,18 +47,10 @@ namespace Setup45.Tests
             return false;
         }
 
-        /// <summary>Select Printer, network search, the printer at port, Install home's Next (no driver installed: Yes).</summary>
-        private static CfgFWUpdateForm_ENU ToFirmwareUpdate(string port)
+        /// <summary>The install home with the model found over the network, then its Next (no driver installed: Yes).</summary>
+        private static CfgFWUpdateForm_ENU ToFirmwareUpdate(string model)
         {
-            Wizard.Start().DisplaySelectDevice();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.SubItems[2].Text == port)) != null));
-            device.Selected = true;
-            Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
-            select.NextButton.PerformClick();
-            ZalbefenHomeInstallationForm_ENU install = Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
+            ZalbefenHomeInstallationForm_ENU install = Wizard.ToInstallHome(model);
             Wizard.WhenDialog(dialog => Press(dialog, "Yes"));
             install.NextButton.PerformClick();
             return Assert.IsType<CfgFWUpdateForm_ENU>(Wizard.Screen);
@@ -122,7 +114,7 @@ namespace Setup45.Tests
             string saved = File.ReadAllText(DevicesIni);
             try
             {
-                CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("127.0.0.2");
+                CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("VELROTRO MF-3500");
                 Assert.Equal("1.00", FirmwareVersion("Device1"));
 
                 Check(screen);
@@ -163,7 +155,7 @@ namespace Setup45.Tests
         [Fact]
         public void Device2UpToDateNeedsNoUpdate()
         {
-            CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("127.0.0.3");
+            CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("VELROTRO MF-4700");
 
             Check(screen);
 
@@ -180,7 +172,7 @@ namespace Setup45.Tests
             string saved = File.ReadAllText(DevicesIni);
             try
             {
-                CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("127.0.0.2");
+                CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("VELROTRO MF-3500");
                 Check(screen);
 
                 Execute(screen, "wrong1");
@@ -201,7 +193,7 @@ namespace Setup45.Tests
         [Fact]
         public void StopDuringCheckCancelsIt()
         {
-            CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("127.0.0.2");
+            CfgFWUpdateForm_ENU screen = ToFirmwareUpdate("VELROTRO MF-3500");
 
             screen.ConfirmButton.PerformClick();
             screen.StopButton.PerformClick();

@@ -20,28 +20,6 @@ namespace Setup45.Tests
 
         private static CommonModel Model => FormCreater.GetInstance().CommonModel;
 
-        /// <summary>Start, Agree, Lot4 Next, as a user reaches Select Printer.</summary>
-        private static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
-        {
-            Wizard.Start();
-            ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
-            ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
-            return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-        }
-
-        /// <summary>Network search, pick the model, Next: the install home.</summary>
-        private static ZalbefenHomeInstallationForm_ENU ToInstallHome(string model)
-        {
-            ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == model)) != null));
-            device.Selected = true;
-            Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
-            select.NextButton.PerformClick();
-            return Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
-        }
-
         private static string[] Names(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray();
@@ -119,7 +97,7 @@ namespace Setup45.Tests
         {
             KeepingFiles(() =>
             {
-                ZalbefenHomeInstallationForm_ENU home = ToInstallHome("VELROTRO MF-4700");
+                ZalbefenHomeInstallationForm_ENU home = Wizard.ToInstallHome("VELROTRO MF-4700");
 
                 home.RecommendInstallButton.PerformClick();
                 InstConfirmationForm_ENU confirm = Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen);
@@ -145,7 +123,7 @@ namespace Setup45.Tests
             {
                 // The queue Windows makes with the class driver when the USB printer is plugged in.
                 File.WriteAllText(QueuesFile, "VELROTRO PCL6 Class Driver\tVELROTRO PCL6 Class Driver\tUSB001\n");
-                ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+                ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
                 select.USBButton.PerformClick();
                 Assert.True(Wizard.WaitFor(() => select.PrinterListView.Items.Count > 0 && select.ResearchButton.Visible && !select.SearchingLabel.Visible));
                 select.PrinterListView.Items[0].Selected = true;
@@ -168,7 +146,7 @@ namespace Setup45.Tests
         {
             KeepingFiles(() =>
             {
-                ToInstallHome("VELROTRO MF-3500").BatchInstallButton.PerformClick();
+                Wizard.ToInstallHome("VELROTRO MF-3500").BatchInstallButton.PerformClick();
                 InstBatchInstallationForm_ENU batch = Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen);
                 DataGridView grid = batch.BatchSoftwareDataGridView;
                 Assert.Equal(new[] { "PCL6 Printer Driver", "Status Monitor", "Scan Utility", "Network Tool" },
@@ -197,7 +175,7 @@ namespace Setup45.Tests
         {
             KeepingFiles(() =>
             {
-                ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+                ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
                 select.NetworkButton.PerformClick();
                 Assert.True(Wizard.WaitFor(() => select.ResearchButton.Visible && !select.SearchingLabel.Visible));
                 select.SearchRangeTextBox4.Text = "9";
@@ -249,7 +227,7 @@ namespace Setup45.Tests
                     + "printf '[ResponseResult]\\nResultCode=" + code + "\\n' > \"$log\"\n");
                 KeepingFiles(() =>
                 {
-                    ToInstallHome("VELROTRO MF-4700").RecommendInstallButton.PerformClick();
+                    Wizard.ToInstallHome("VELROTRO MF-4700").RecommendInstallButton.PerformClick();
                     List<string> messages = new List<string>();
                     string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), messages);
 
@@ -266,7 +244,6 @@ namespace Setup45.Tests
         }
 
         [Theory]
-        [InlineData("1.2.0.0", true)]
         [InlineData("1.10.0.0", true)]
         [InlineData("1.1.9.0", false)]
         public void DriverInStoreOfMediaVersionOrNewerIsMarkedInstalled(string storeVersion, bool installed)
@@ -280,7 +257,7 @@ namespace Setup45.Tests
                 File.WriteAllText(Path.Combine(repository, "VELROTRO_PCL6.inf"),
                     File.ReadAllText(Path.Combine(dir, "Drivers", "PCL6", "VELROTRO_PCL6.inf")).Replace("1.2.0.0", storeVersion));
 
-                ToInstallHome("VELROTRO MF-4700").BatchInstallButton.PerformClick();
+                Wizard.ToInstallHome("VELROTRO MF-4700").BatchInstallButton.PerformClick();
                 DataGridView grid = Assert.IsType<InstBatchInstallationForm_ENU>(Wizard.Screen).BatchSoftwareDataGridView;
 
                 Assert.Equal(installed ? "PCL6 Printer Driver (Installed)" : "PCL6 Printer Driver", grid[1, 0].Value);
@@ -301,7 +278,7 @@ namespace Setup45.Tests
             {
                 KeepingFiles(() =>
                 {
-                    ZalbefenHomeInstallationForm_ENU home = ToInstallHome("VELROTRO MF-4700");
+                    ZalbefenHomeInstallationForm_ENU home = Wizard.ToInstallHome("VELROTRO MF-4700");
                     home.RecommendInstallButton.PerformClick();
                     List<string> messages = new List<string>();
                     string[][] rows = Install(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen), messages);

@@ -33,9 +33,7 @@ namespace Setup45.Tests
         {
             Wizard.Start();
             ZalbefenWelcomeForm_ENU welcome = Assert.IsType<ZalbefenWelcomeForm_ENU>(Wizard.Screen);
-            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            bool hadDesktop = Directory.Exists(desktop);
-            string folder = Path.Combine(desktop, "UsersManual_MF");
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "UsersManual_MF");
             string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MANUAL", "MF", "English", "manual.pdf");
             try
             {
@@ -66,7 +64,6 @@ namespace Setup45.Tests
             finally
             {
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
-                if (!hadDesktop && Directory.Exists(desktop)) Directory.Delete(desktop, true);
             }
         }
     }

@@ -21,9 +21,7 @@ namespace Setup45.Tests
         /// <summary>Start, select Device2 (MF-4700, 127.0.0.3) over the network, settings home, Panel language.</summary>
         private static CfgLanguageForm_ENU ToLanguage()
         {
-            SetupController setupController = Wizard.StartWithNetworkPrinter();
-            setupController.DisplaySetting();
-            Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen).LanguageButton.PerformClick();
+            Wizard.ToSettings().LanguageButton.PerformClick();
             return Assert.IsType<CfgLanguageForm_ENU>(Wizard.Screen);
         }
 

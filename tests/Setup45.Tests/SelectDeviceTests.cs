@@ -11,15 +11,6 @@ namespace Setup45.Tests
     /// </summary>
     public class SelectDeviceTests
     {
-        /// <summary>Start, Agree on the licence screen and Next on Lot4, as a user reaches Select Printer.</summary>
-        private static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
-        {
-            Wizard.Start();
-            ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
-            ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
-            return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
-        }
-
         private static bool SearchFinished(ZalbefenSelectDeviceForm_ENU select)
         {
             return select.ResearchButton.Visible && !select.SearchingLabel.Visible;
@@ -38,7 +29,7 @@ namespace Setup45.Tests
         [Fact]
         public void NetworkSearchListsBothNetworkPrinters()
         {
-            ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
 
             select.NetworkButton.PerformClick();
 
@@ -59,7 +50,7 @@ namespace Setup45.Tests
         [Fact]
         public void NetworkSearchOutsideRangeFindsNoPrinter()
         {
-            ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
             select.NetworkButton.PerformClick();
             Assert.True(Wizard.WaitFor(() => SearchFinished(select)));
 
@@ -78,7 +69,7 @@ namespace Setup45.Tests
         [Fact]
         public void UsbSearchListsUsbPrinter()
         {
-            ZalbefenSelectDeviceForm_ENU select = ToSelectPrinter();
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
 
             select.USBButton.PerformClick();
 

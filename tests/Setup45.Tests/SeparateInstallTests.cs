@@ -30,10 +30,7 @@ namespace Setup45.Tests
         /// <summary>Start, Agree, Lot4 Next and a network search, as a user reaches Select Printer's list.</summary>
         private static ZalbefenSelectDeviceForm_ENU SearchNetwork()
         {
-            Wizard.Start();
-            ((ZalbefenWelcomeForm_NLD)Wizard.Screen).NextButton.PerformClick();
-            ((ZalbefenLot4Form_ENU)Wizard.Screen).NextButton.PerformClick();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Wizard.Screen);
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
             select.NetworkButton.PerformClick();
             Assert.True(Wizard.WaitFor(() => select.ResearchButton.Visible && !select.SearchingLabel.Visible));
             return select;
@@ -42,10 +39,7 @@ namespace Setup45.Tests
         /// <summary>The MF-3500 found on the network, then Custom installation.</summary>
         private static InstSeparateInstallationForm_ENU ToSeparateInstallConnected()
         {
-            ZalbefenSelectDeviceForm_ENU select = SearchNetwork();
-            select.PrinterListView.Items.Cast<ListViewItem>().Single(item => item.Text == "VELROTRO MF-3500").Selected = true;
-            select.NextButton.PerformClick();
-            ((ZalbefenHomeInstallationForm_ENU)Wizard.Screen).SeparateInstallButton.PerformClick();
+            Wizard.ToInstallHome("VELROTRO MF-3500").SeparateInstallButton.PerformClick();
             return Assert.IsType<InstSeparateInstallationForm_ENU>(Wizard.Screen);
         }
 

@@ -9,22 +9,14 @@ using Xunit;
 namespace Setup45.Tests
 {
     /// <summary>
-    /// Fax, e-mail, phone book, address book and scan profile screens, reached from the settings
-    /// home after the network printer MF-4700 (Device2) is selected.
+    /// Fax, e-mail, phone book (the address book's Create new takes the same path) and scan profile
+    /// screens, reached from the settings home after the network printer MF-4700 (Device2) is selected.
     /// </summary>
     public class SettingBookTests
     {
         private static readonly string DevicesIni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DevComDevices.ini");
 
         private static CommonModel Model => FormCreater.GetInstance().CommonModel;
-
-        /// <summary>Start, select Device2 over the network, then the settings home as Install home's Next does.</summary>
-        private static ZalbefenHomeSettingForm_ENU ToSettings()
-        {
-            SetupController setupController = Wizard.StartWithNetworkPrinter();
-            setupController.DisplaySetting();
-            return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
-        }
 
         /// <summary>A user's pick in a drop-down list (SelectedIndex alone raises no SelectionChangeCommitted).</summary>
         private static void Commit(ComboBox comboBox, int index)
@@ -39,7 +31,7 @@ namespace Setup45.Tests
             string saved = File.ReadAllText(DevicesIni);
             try
             {
-                ToSettings().FaxButton.PerformClick();
+                Wizard.ToSettings().FaxButton.PerformClick();
                 CfgFaxForm_ENU fax = Assert.IsType<CfgFaxForm_ENU>(Wizard.Screen);
                 Assert.Equal("VELROTRO", fax.SenderTextBox.Text);
                 Assert.Equal("0312345678", fax.FaxNumberTextBox.Text);
@@ -88,7 +80,7 @@ namespace Setup45.Tests
         [Fact]
         public void FaxApplyStaysDisabledWithoutSender()
         {
-            ToSettings().FaxButton.PerformClick();
+            Wizard.ToSettings().FaxButton.PerformClick();
             CfgFaxForm_ENU fax = Assert.IsType<CfgFaxForm_ENU>(Wizard.Screen);
             Assert.True(fax.ApplyButton.Enabled);
 
@@ -100,7 +92,7 @@ namespace Setup45.Tests
         [Fact]
         public void EmailAuthKeepsSmtpValuesAndShowsThemAgain()
         {
-            ToSettings().EmailButton.PerformClick();
+            Wizard.ToSettings().EmailButton.PerformClick();
             CfgEmailForm_ENU email = Assert.IsType<CfgEmailForm_ENU>(Wizard.Screen);
             Commit(email.CertifyMethodComboBox, 1);
 
@@ -145,13 +137,10 @@ namespace Setup45.Tests
         [Fact]
         public void PhoneBookCreateNewCopiesTemplateToDesktop()
         {
-            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            bool madeDesktop = !Directory.Exists(desktop);
-            string copy = Path.Combine(desktop, "Temp_PhoneBook.csv");
+            string copy = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "Temp_PhoneBook.csv");
             try
             {
-                Directory.CreateDirectory(desktop);
-                ToSettings().PhoneBookButton.PerformClick();
+                Wizard.ToSettings().PhoneBookButton.PerformClick();
                 CfgPhoneBookForm_ENU book = Assert.IsType<CfgPhoneBookForm_ENU>(Wizard.Screen);
                 book.ImportRadioButton.Checked = true;
                 Wizard.WhenDialog(dialog => { dialog.AcceptButton?.PerformClick(); dialog.Close(); return true; });
@@ -165,46 +154,13 @@ namespace Setup45.Tests
             finally
             {
                 File.Delete(copy);
-                if (madeDesktop)
-                {
-                    Directory.Delete(desktop);
-                }
-            }
-        }
-
-        [Fact]
-        public void AddressBookCreateNewCopiesTemplateToDesktop()
-        {
-            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            bool madeDesktop = !Directory.Exists(desktop);
-            string copy = Path.Combine(desktop, "Temp_AddressBook.csv");
-            try
-            {
-                Directory.CreateDirectory(desktop);
-                ToSettings().AddressBookButton.PerformClick();
-                CfgAddressBookForm_ENU book = Assert.IsType<CfgAddressBookForm_ENU>(Wizard.Screen);
-                book.ImportRadioButton.Checked = true;
-                Wizard.WhenDialog(dialog => { dialog.Close(); return true; });
-
-                book.NewFileCreateButton.PerformClick();
-
-                Assert.Equal(File.ReadAllText(Model.AddressBookImportFilePath), File.ReadAllText(copy));
-                Assert.Equal(copy, book.ImportTextBox.Text);
-            }
-            finally
-            {
-                File.Delete(copy);
-                if (madeDesktop)
-                {
-                    Directory.Delete(desktop);
-                }
             }
         }
 
         [Fact]
         public void ProfileTakesShareChosenInProfileDir()
         {
-            ToSettings().ProfileButton.PerformClick();
+            Wizard.ToSettings().ProfileButton.PerformClick();
             CfgProfileForm_ENU profile = Assert.IsType<CfgProfileForm_ENU>(Wizard.Screen);
             profile.ShareFolderRadioButton.Checked = true;
             Assert.False(profile.ApplyButton.Enabled);

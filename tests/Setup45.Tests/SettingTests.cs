@@ -19,14 +19,6 @@ namespace Setup45.Tests
 
         private static CommonModel Model => FormCreater.GetInstance().CommonModel;
 
-        /// <summary>Start, select Device2 over the network (Next reads it), then the settings home.</summary>
-        private static ZalbefenHomeSettingForm_ENU ToSettings()
-        {
-            SetupController setupController = Wizard.StartWithNetworkPrinter();
-            setupController.DisplaySetting();
-            return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
-        }
-
         /// <summary>
         /// Answers the modal dialogs that open from now on: the password dialog gets password,
         /// the cloud terms are agreed, and each message box is answered with its first button
@@ -86,7 +78,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", titles);
             try
             {
-                ToSettings().PasswordButton.PerformClick();
+                Wizard.ToSettings().PasswordButton.PerformClick();
 
                 CfgPasswordForm_ENU password = Assert.IsType<CfgPasswordForm_ENU>(Wizard.Screen);
                 password.NewPasswordTextBox.Text = "newpass1";
@@ -115,7 +107,7 @@ namespace Setup45.Tests
             Action stop = Answer("654321", titles);
             try
             {
-                ZalbefenHomeSettingForm_ENU home = ToSettings();
+                ZalbefenHomeSettingForm_ENU home = Wizard.ToSettings();
                 home.PasswordButton.PerformClick();
 
                 Assert.Equal(new[] { "Error" }, titles);
@@ -136,7 +128,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", new List<string>());
             try
             {
-                ToSettings().PasswordButton.PerformClick();
+                Wizard.ToSettings().PasswordButton.PerformClick();
                 CfgPasswordForm_ENU password = Assert.IsType<CfgPasswordForm_ENU>(Wizard.Screen);
 
                 password.NewPasswordTextBox.Text = "newpass1";
@@ -167,7 +159,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", titles);
             try
             {
-                ToSettings().LanguageButton.PerformClick();
+                Wizard.ToSettings().LanguageButton.PerformClick();
 
                 CfgLanguageForm_ENU language = Assert.IsType<CfgLanguageForm_ENU>(Wizard.Screen);
                 Assert.Equal("日本語", language.CurrentLanguageLabel.Text);
@@ -195,7 +187,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", titles);
             try
             {
-                ToSettings().DateButton.PerformClick();
+                Wizard.ToSettings().DateButton.PerformClick();
 
                 // The device's values: time server on, 127.0.0.1, +09:00, no summer time.
                 CfgDateForm_ENU date = Assert.IsType<CfgDateForm_ENU>(Wizard.Screen);
@@ -235,7 +227,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", new List<string>());
             try
             {
-                ToSettings().DateButton.PerformClick();
+                Wizard.ToSettings().DateButton.PerformClick();
                 CfgDateForm_ENU date = Assert.IsType<CfgDateForm_ENU>(Wizard.Screen);
 
                 // 2020-01-01 09:00:00 at +09:00 is 1577836800 seconds after 1970 UTC.
@@ -272,7 +264,7 @@ namespace Setup45.Tests
             Action stop = Answer("123456", titles);
             try
             {
-                ZalbefenHomeSettingForm_ENU home = ToSettings();
+                ZalbefenHomeSettingForm_ENU home = Wizard.ToSettings();
                 home.RemoteMaintenanceButton.PerformClick();
 
                 // The DNS and proxy boxes start from the PC's settings, the proxy user from the device.

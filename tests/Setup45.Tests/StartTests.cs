@@ -9,16 +9,6 @@ namespace Setup45.Tests
 {
     public class StartTests
     {
-        [Fact]
-        public void StartShowsLicenceScreenWithTitleAndText()
-        {
-            Wizard.Start();
-
-            ZalbefenWelcomeForm_NLD welcome = Assert.IsAssignableFrom<ZalbefenWelcomeForm_NLD>(Wizard.Screen);
-            Assert.Equal("License Agreement", welcome.TitleLabel.Text);
-            Assert.StartsWith("SOFTWARE LICENSE AGREEMENT", welcome.LicenseTextBox.Text);
-        }
-
         private static CommonModel Model => FormCreater.GetInstance().CommonModel;
 
         /// <summary>The licence screen's language form (ENU, JPN ...), checked as the shared layout.</summary>
@@ -32,12 +22,14 @@ namespace Setup45.Tests
         }
 
         [Fact]
-        public void LicenceScreenShowsWholeMenuAndMinutes()
+        public void StartShowsLicenceScreenWithTitleTextWholeMenuAndMinutes()
         {
             Wizard.Start();
 
             ZalbefenWelcomeForm_ENU welcome = Assert.IsType<ZalbefenWelcomeForm_ENU>(Wizard.Screen);
             Assert.Equal("VELROTRO Printer Setup - License Agreement", SetupForm.GetInstance().Text);
+            Assert.Equal("License Agreement", welcome.TitleLabel.Text);
+            Assert.StartsWith("SOFTWARE LICENSE AGREEMENT", welcome.LicenseTextBox.Text);
             Assert.Equal("1. License Agreement", welcome.ProcessDataGridView.Rows[0].Cells[0].Value);
             Assert.Equal("7. Complete", welcome.ProcessDataGridView.Rows[6].Cells[0].Value);
             // The current row paints in the grid's transparent selection colours: none may be current.

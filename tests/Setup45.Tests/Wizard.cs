@@ -32,15 +32,43 @@ namespace Setup45.Tests
         {
             SetupController setupController = Start();
             setupController.DisplaySelectDevice();
-            ZalbefenSelectDeviceForm_ENU select = Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Screen);
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
-            device.Selected = true;
-            WaitFor(() => select.NextButton.Enabled, 2000);
-            select.NextButton.PerformClick();
+            PickNetworkPrinter(Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Screen), "VELROTRO MF-4700");
             Assert.True(setupController.FormCreater.CommonModel.IsGetSuccessInfo);
             return setupController;
+        }
+
+        /// <summary>Start, Agree on the licence screen and Next on Lot4, as a user reaches Select Printer.</summary>
+        public static ZalbefenSelectDeviceForm_ENU ToSelectPrinter()
+        {
+            Start();
+            ((ZalbefenWelcomeForm_NLD)Screen).NextButton.PerformClick();
+            ((ZalbefenLot4Form_ENU)Screen).NextButton.PerformClick();
+            return Assert.IsType<ZalbefenSelectDeviceForm_ENU>(Screen);
+        }
+
+        /// <summary>Select Printer as a user reaches it, the model picked over the network, Next: the install home.</summary>
+        public static ZalbefenHomeInstallationForm_ENU ToInstallHome(string model)
+        {
+            PickNetworkPrinter(ToSelectPrinter(), model);
+            return Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Screen);
+        }
+
+        /// <summary>StartWithNetworkPrinter, then the settings home as Install home's Next does.</summary>
+        public static ZalbefenHomeSettingForm_ENU ToSettings()
+        {
+            StartWithNetworkPrinter().DisplaySetting();
+            return Assert.IsType<ZalbefenHomeSettingForm_ENU>(Screen);
+        }
+
+        /// <summary>Network search on Select Printer, the model picked and Next.</summary>
+        private static void PickNetworkPrinter(ZalbefenSelectDeviceForm_ENU select, string model)
+        {
+            select.NetworkButton.PerformClick();
+            ListViewItem device = null;
+            Assert.True(WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == model)) != null));
+            device.Selected = true;
+            Assert.True(WaitFor(() => select.NextButton.Enabled, 2000));
+            select.NextButton.PerformClick();
         }
 
         /// <summary>The screen form now shown in the main window.</summary>
