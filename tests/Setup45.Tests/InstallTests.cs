@@ -10,7 +10,8 @@ namespace Setup45.Tests
 {
     /// <summary>
     /// Install home → Confirm → Processing with the installer stand-ins: cdinstEx.exe adds a queue to
-    /// PrintQueues.txt, Setup.exe adds a line to InstalledSoftware.txt (both in the current folder).
+    /// PrintQueues.txt, Setup.exe adds a line to InstalledSoftware.txt (both in the current folder) and its Uninstall
+    /// entry to the test registry.
     /// </summary>
     public class InstallTests
     {
@@ -134,7 +135,12 @@ namespace Setup45.Tests
                 // MF-4700's IP setting is Manual, so the port is its IP address.
                 Assert.Equal(new[] { "VELROTRO MF-4700 PCL6\tVELROTRO MF-4700 PCL6\t127.0.0.3" }, Lines(QueuesFile));
                 Assert.Equal(new[] { "StatusMonitor", "PrinterUtility" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
-                Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen);
+
+                // Back on the Install screen every item is recognised as installed: the driver by the driver store,
+                // the software by its Uninstall entry and the Version.txt at its InstallLocation.
+                Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen).RecommendInstallButton.PerformClick();
+                Assert.Equal(new[] { "PCL6 Printer Driver (Installed)", "Status Monitor (Installed)", "Printer Utility (Installed)" },
+                    Names(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen).ConfirmSoftwareDataGridView));
             });
         }
 
@@ -193,7 +199,7 @@ namespace Setup45.Tests
         }
 
         [Fact]
-        public void NoPrinterInstallsModelSoftwareButNoQueueWithoutPort()
+        public void NoPrinterInstallsModelDriverAndSoftwareButNoQueue()
         {
             KeepingFiles(() =>
             {
@@ -225,9 +231,11 @@ namespace Setup45.Tests
                 List<string> messages = new List<string>();
                 string[][] rows = Install(confirm, messages);
 
-                // The driver installer gets no port (only Separate install asks for one) and fails.
-                Assert.Equal(new[] { "PCL6 Printer Driver", "Failed", "Not installed" }, rows[0]);
-                Assert.Equal(new[] { "Caution" }, messages);
+                // The driver installer gets no port (only Separate install asks for one): the driver is installed
+                // for a printer connected later, with no queue.
+                Assert.All(rows, r => Assert.Equal(new[] { "Completed", "Installed" }, r.Skip(1).ToArray()));
+                Assert.Empty(messages);
+                Assert.Contains("VELROTRO_PCL6.inf", Model.InstalledDriverInfList);
                 Assert.Empty(Lines(QueuesFile));
                 Assert.Equal(new[] { "StatusMonitor", "PrinterUtility" }, Lines(SoftwareFile).Select(l => l.Split('\t')[0]).ToArray());
             });

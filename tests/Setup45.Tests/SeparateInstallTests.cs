@@ -80,6 +80,12 @@ namespace Setup45.Tests
                 .Invoke(separate.SeparateSoftwareDataGridView, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
+        /// <summary>The name the grid shows for the item.</summary>
+        private static object Name(InstSeparateInstallationForm_ENU separate, string software)
+        {
+            return separate.SeparateSoftwareDataGridView[0, Model.CustomInstallList.FindIndex(item => item[0] == software)].Value;
+        }
+
         /// <summary>Answers the printer setting dialog with its Execute button; the result tells whether it was shown.</summary>
         private static Func<bool> ExecutePrinterSetting()
         {
@@ -142,9 +148,9 @@ namespace Setup45.Tests
 
                 ClickName(separate, "StatusMonitor");
 
-                // The local installer with its options (/l<locale>), no download, no port dialog.
+                // The local installer with its options (/l<locale>), no download, no port dialog; then the item is installed.
                 Assert.Equal(new[] { "StatusMonitor\t1.0.0\t/l" + Model.LocaleID }, Lines(InstalledSoftware).Skip(before));
-                Assert.Contains("ResultCode=0", File.ReadAllText(setupLog));
+                Assert.Equal("Status Monitor (Installed)", Name(separate, "StatusMonitor"));
                 Assert.Same(separate, Wizard.Screen);
             }
         }
@@ -251,8 +257,9 @@ namespace Setup45.Tests
                     // The downloaded software installer runs where it was downloaded.
                     ClickName(separate, "StatusMonitor");
                     Assert.EndsWith("StatusMonitor_010100.exe", MsgInstallingSubController.GetInstance().installerPath);
-                    Assert.Contains("ResultCode=0", File.ReadAllText(Path.Combine(downloads, "StatusMonitor", "Setup.log")));
-                    Assert.Contains("StatusMonitor\t\t/l" + Model.LocaleID, Lines(InstalledSoftware));
+                    Assert.Contains("StatusMonitor\t01.01.00\t/l" + Model.LocaleID, Lines(InstalledSoftware));
+                    // Installed at the downloaded version (1.1.0, "_010100" in the installer's name).
+                    Assert.Equal("Status Monitor (Installed)", Name(separate, "StatusMonitor"));
                 }
                 finally
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using GUILib;
@@ -18,6 +19,9 @@ namespace Setup45.Tests
             Assert.False(setupController.SetupForm.InvokeRequired, "The wizard is driven from another thread than the one that made its window.");
             // A fresh start's state: FormCreater makes CommonModel once per process, and an earlier test's choices stay in it.
             setupController.FormCreater.CommonModel = new CommonModel();
+            // No software installed by an earlier test: Setup.exe's Uninstall entries in the test registry.
+            string uninstall = Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "LocalMachine/software/microsoft/windows/currentversion/uninstall");
+            if (Directory.Exists(uninstall)) Directory.Delete(uninstall, true);
             Assert.True(setupController.SetupForm.Initialize());
             setupController.CreateInitialEvent();
             setupController.SetupForm.Show();
