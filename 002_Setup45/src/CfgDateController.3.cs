@@ -253,6 +253,7 @@ namespace Setup45
             // a double, and ToString on it depends on the current culture.
             double target = (new DateTime(year, month, day, hour, minute, second, DateTimeKind.Utc) - epochTime - span).TotalSeconds;
             this.formCreater.CommonModel.TargetDateTime = target.ToString();
+            this.formCreater.CommonModel.TargetDateTimeApplied = DateTime.UtcNow;
 
             // DisplaySettingInformation is expected to attempt the write and set IsSetSuccessInfo.
             // The branch below reads that flag right after.

@@ -119,6 +119,17 @@ namespace Setup45
             profileCancelButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgCancel);
             proflieDirForm.Text = (string)formCreater.CommonModel.CaptionHashTable["PROFILESHAREFOLDER_CAPTION_TITLE"];
             
+            // The designer's sample nodes give way to the server of the current share path (while
+            // none is chosen, the default path's server, the domain) and its shares as \\server\share.
+            string server = string.IsNullOrEmpty(formCreater.CommonModel.ShareFolderPath) ? @"\\" + Environment.UserDomainName : Regex.Match(formCreater.CommonModel.ShareFolderPath, @"^\\\\[^\\]+").Value;
+            shareFolderTreeView.Nodes.Clear();
+            TreeNode serverNode = shareFolderTreeView.Nodes.Add(server);
+            foreach (string share in GetFileList(server))
+            {
+                serverNode.Nodes.Add(server + @"\" + share);
+            }
+            serverNode.Expand();
+
             CreateEvent();
 
             // The owner form stays disabled while this dialog is open. Both button handlers must

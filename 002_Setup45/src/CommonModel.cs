@@ -2171,6 +2171,11 @@ namespace Setup45
         }
 
         /// <summary>
+        /// The moment (UTC) TargetDateTime was worked out, so a later send can move it on
+        /// </summary>
+        public DateTime TargetDateTimeApplied { get; set; }
+
+        /// <summary>
         /// 初期値で設定する送信者情報を格納するstring型変数
         /// </summary>
         private string senderInformation;

@@ -2263,11 +2263,12 @@ namespace Setup45
                         else
                         {
                             //時間を送信
+                            // The time as set, moved on by the time passed since Apply, so a clone sent later is not slow
                             string[] tempPjlCommandArray = {
                             $@"@PJL DEFAULT OKINETSNTP={ formCreater.CommonModel.TargetDateTimeSetting }",
                             $@"@PJL DEFAULT OKITIMEZONEOFFSET={ formCreater.CommonModel.TargetTimeZone }",
                             $@"@PJL DEFAULT OKIDAYLIGHTSAVING={ formCreater.CommonModel.TargetSummerTime }",
-                            $@"@PJL DEFAULT OKICURRENTTIME={ formCreater.CommonModel.TargetDateTime }" };
+                            $@"@PJL DEFAULT OKICURRENTTIME={ Math.Round(double.Parse(formCreater.CommonModel.TargetDateTime) + (DateTime.UtcNow - formCreater.CommonModel.TargetDateTimeApplied).TotalSeconds) }" };
                             Array.Resize(ref pjlCommandArray, tempPjlCommandArray.Length);
                             pjlCommandArray = tempPjlCommandArray;
                         }

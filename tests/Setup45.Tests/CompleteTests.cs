@@ -232,14 +232,14 @@ namespace Setup45.Tests
         }
 
         [Fact]
-        public void CloningSendsTheChosenFaxSettingToAnotherPrinter()
+        public void CloningSendsTheChosenFaxAndDateSettingsToAnotherPrinter()
         {
             string devicesIni = Path.Combine(Dir, "DevComDevices.ini");
             string savedDevices = File.ReadAllText(devicesIni);
             try
             {
                 ToComplete();
-                // The fax settings made in this run for the MF-4700
+                // The fax and date settings made in this run for the MF-4700, the date's Apply 80 s ago
                 Model.IniSupportCloning = StringDefinition.IniValue.Common.SUPPORT;
                 Model.IsAlreadySetFax = true;
                 Model.SenderInformation = "SALES DESK";
@@ -248,6 +248,13 @@ namespace Setup45.Tests
                 Model.PulseRate = "10PPS";
                 Model.UsePBX = "ON";
                 Model.FaxReceiveMode = "TEL";
+                Model.IsAlreadySetDatetime = true;
+                Model.TargetDateTimeSetting = "OFF";
+                Model.TargetTimeZone = "540";
+                Model.TargetSummerTime = "OFF";
+                Model.TargetDateTime = "1577836800";
+                long applied = DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 80;
+                Model.TargetDateTimeApplied = DateTimeOffset.FromUnixTimeSeconds(applied).UtcDateTime;
                 SetupController.GetInstance().DisplayComplete();
 
                 Find("CloningButton").PerformClick();
@@ -259,20 +266,24 @@ namespace Setup45.Tests
                 select.NextButton.PerformClick();
 
                 ClnSelectItemForm_ENU items = Assert.IsType<ClnSelectItemForm_ENU>(Wizard.Screen);
-                Assert.Equal(new object[] { "Fax" }, items.CloneItemCheckedListBox.Items.Cast<object>());
+                Assert.Equal(new object[] { "Date and time", "Fax" }, items.CloneItemCheckedListBox.Items.Cast<object>());
                 items.CloneItemCheckedListBox.SetItemChecked(0, true);
+                items.CloneItemCheckedListBox.SetItemChecked(1, true);
                 items.NextButton.PerformClick();
 
                 ClnSettingForm_ENU setting = Assert.IsType<ClnSettingForm_ENU>(Wizard.Screen);
-                ListViewItem row = setting.CloneSettingListView.Items.Cast<ListViewItem>().Single();
-                Assert.True(Wizard.WaitFor(() => row.SubItems[2].Text != "Waiting"));
-                Assert.Equal(new[] { "VELROTRO MF-3500", "Fax", "Completed" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text));
+                ListViewItem[] rows = setting.CloneSettingListView.Items.Cast<ListViewItem>().ToArray();
+                Assert.True(Wizard.WaitFor(() => rows.All(r => r.SubItems[2].Text != "Waiting")));
+                Assert.Equal(new[] { "Date and time Completed", "Fax Completed" }, rows.Select(r => r.SubItems[1].Text + " " + r.SubItems[2].Text));
                 Assert.Equal("127.0.0.3", Model.PortName);
 
                 string device1 = File.ReadAllText(devicesIni).Split(new[] { "[Device2]" }, StringSplitOptions.None)[0];
                 Assert.Contains("OKIFAXTTI1=SALES DESK", device1);
                 Assert.Contains("OKTSICSI=0398765432", device1);
                 Assert.Contains("OKIRXMODE=TEL", device1);
+                // The printer's clock runs from the time set as from that Apply, not 80 s slow
+                long offset = long.Parse(device1.Split('\n').Single(l => l.StartsWith("ClockOffset=")).Substring(12));
+                Assert.InRange(offset, 1577836800 - applied - 1, 1577836800 - applied + 1);
             }
             finally
             {

@@ -210,6 +210,7 @@ namespace Setup45.Tests
             Assert.False(profile.ApplyButton.Enabled);
 
             string chosen = null;
+            string[] shares = null;
             Wizard.WhenDialog(dialog =>
             {
                 CfgProfileDirForm_ENU dir = dialog as CfgProfileDirForm_ENU;
@@ -217,7 +218,9 @@ namespace Setup45.Tests
                 {
                     return false;
                 }
-                TreeNode node = dir.ShareFolderTreeView.Nodes[0].Nodes[0];
+                TreeNode server = dir.ShareFolderTreeView.Nodes.Cast<TreeNode>().Single();
+                shares = server.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                TreeNode node = server.Nodes[0];
                 dir.ShareFolderTreeView.SelectedNode = node;
                 chosen = node.Text;
                 dir.ProfileSelectButton.PerformClick();
@@ -227,7 +230,9 @@ namespace Setup45.Tests
             profile.UserNameTextBox.Text = "scanuser";
             profile.PasswordTextBox.Text = "scanpass";
 
-            Assert.Equal(@"\\PC1", chosen);
+            // The default path's server (the domain: the host name on Mono) with its shares in NetShares.txt
+            string prefix = @"\\" + Environment.UserDomainName + @"\";
+            Assert.Equal(File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetShares.txt")).Where(l => l.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)).Select(l => l.Split('\t')[0]), shares);
             Assert.Equal(chosen, Model.ShareFolderPath);
             Assert.Equal(chosen, profile.TargetURLTextBox.Text);
             Assert.True(profile.ApplyButton.Enabled);
