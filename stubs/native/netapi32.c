@@ -1,7 +1,8 @@
 /* Stand-in for the Windows Netapi32.dll functions NetShare.cs calls: NetShareEnum (level 1) and
  * NetApiBufferFree (mapped by <dllmap> in Inst.exe.config to libnetapi32.so). The shares come from
  * NetShares.txt beside Inst.exe: one share a line as "\\SERVER\Share", optionally a tab and a remark;
- * blank lines and lines starting with ';' are skipped. Names ending in '$' are special shares. */
+ * blank lines and lines starting with ';' are skipped. Names ending in '$' are special shares.
+ * This computer's own name lists the shares of localhost, as Windows lists its own shares. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <limits.h>
@@ -10,6 +11,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
+#include <unistd.h>
 
 typedef uint16_t wc;
 typedef struct { wc *shi1_netname; uint32_t shi1_type; wc *shi1_remark; } SHARE_INFO_1;
@@ -51,6 +53,10 @@ uint32_t NetShareEnum(const wc *servername, uint32_t level, uint8_t **bufptr, ui
     *entriesread = *totalentries = 0;
     for (size_t i = 0; servername && servername[i] && i < sizeof server - 1; i++) server[i] = servername[i] < 0x80 ? servername[i] : '?';
     const char *want = server + strspn(server, "\\");
+    char self[256] = "";
+    gethostname(self, sizeof self - 1);
+    size_t own = strcspn(self, ".");   /* the name alone, as Mono's MachineName gives it, or in full */
+    if (!strcasecmp(want, self) || (strlen(want) == own && !strncasecmp(want, self, own))) want = "localhost";
     dladdr((void *)NetShareEnum, &di);
     snprintf(path, sizeof path, "%s", di.dli_fname);
     strcpy(strrchr(path, '/') ? strrchr(path, '/') + 1 : path, "NetShares.txt");

@@ -230,9 +230,9 @@ namespace Setup45.Tests
             profile.UserNameTextBox.Text = "scanuser";
             profile.PasswordTextBox.Text = "scanpass";
 
-            // The default path's server (the domain: the host name on Mono) with its shares in NetShares.txt
-            string prefix = @"\\" + Environment.UserDomainName + @"\";
-            Assert.Equal(File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetShares.txt")).Where(l => l.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)).Select(l => l.Split('\t')[0]), shares);
+            // The default path's server (the domain: this computer's name on Mono) with its shares in NetShares.txt
+            string host = @"\\" + Environment.UserDomainName + @"\";
+            Assert.Equal(new[] { host + "Public", host + "Scans" }, shares);
             Assert.Equal(chosen, Model.ShareFolderPath);
             Assert.Equal(chosen, profile.TargetURLTextBox.Text);
             Assert.True(profile.ApplyButton.Enabled);
