@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace GUILib
 {
     /// <summary>
-    /// Convenient (other) software installation screen; only the wizard frame so far.
+    /// Convenient (other) software installation screen: the wizard frame and the software grid.
     /// </summary>
     public partial class InstOtherSoftwareForm_ENU : Form
     {

@@ -11,14 +11,7 @@ namespace Setup45
     {
         #region メンバ変数
 
-        /// <summary>
-        /// Shared form state, including the caption tables and the printer values shown on this
-        /// screen.
-        /// </summary>
-
-        /// <summary>
-        /// Common helper for labels, bitmaps, menus and form switching.
-        /// </summary>
+        // formCreater and setupCommonController are declared in CfgDateController.6.cs.
 
         #endregion
 

@@ -180,12 +180,9 @@ namespace Setup45 {
 
 		#region Singleton
 
-		// シングルトンインスタンス
-
 		// インスタンス取得用static関数
 		public static CfgDateController GetInstance() {
-			// Returns the shared field as it stands; nothing here creates the instance, so callers
-			// get null until it has been assigned elsewhere.
+			// The instance is created with the class, in CfgDateController.6.cs.
 			return cfgDateControllerSingleton;
 		}
 

@@ -140,9 +140,6 @@ namespace Setup45
 
 		private CfgRemoteMaintenanceController.ChangeFormDelegate changeFormDelegate;
 
-
-		// Singleton
-
 		/// <summary>
 		/// There is one shared instance, created when the class is first used. Its fields stay
 		/// alive between visits to this page, so Initialize resets the flags each time.

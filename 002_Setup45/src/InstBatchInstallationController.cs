@@ -763,6 +763,8 @@ namespace Setup45 {
             // Only the checkbox column stays editable. Clicks on the other columns change the
             // checkbox in code below, so direct editing there is switched off.
             batchSoftwareDataGridView.ReadOnly = (columnIndex == 0) ? false : true;
+            // The designer marks the checkbox column ReadOnly too, and Mono keeps that column flag.
+            batchSoftwareDataGridView.Columns[0].ReadOnly = false;
 
             if (e.RowIndex != -1) {
                 // A RowIndex of -1 is a header click and is ignored. Clicking the name or

@@ -536,6 +536,7 @@ namespace Setup45
             }
             catch (System.Exception)
             {
+                setupCommonController.DisplayMessage("You cannot open web site.", StringDefinition.MsgTitleType.Error, StringDefinition.MsgButtonType.OK, formCreater);
             }
         }
 

@@ -1,5 +1,5 @@
 /* Stand-in for Bin\MT_FEI\UmBase_FEI.dll, the software-update library that MTFuncController wraps
- * (Windows, reached through LoadLibrary + DllImport "UmBase_FEI.dll"; mapped to libumbase.so).
+ * (Windows, reached through LoadLibrary + DllImport "UmBase_FEI.dll"; mapped to libumbase_fei.so).
  * The update server is a local folder: <library folder>\Server, holding Versions.txt and the
  * installer files. Versions.txt has one application a line, tab separated:
  *   <unique name>	<newest version a.b.c>	<file name in the Server folder>

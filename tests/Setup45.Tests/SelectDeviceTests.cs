@@ -54,6 +54,19 @@ namespace Setup45.Tests
             Assert.False(select.NotifyLabel.Visible);
             // Next waits for a printer to be chosen.
             Assert.False(select.NextButton.Enabled);
+
+            // No browser opens here: the printer web page button says so, as the Web Site button does.
+            string title = null;
+            Wizard.WhenDialog(dialog =>
+            {
+                title = dialog.Text;
+                dialog.DialogResult = DialogResult.OK;
+                return true;
+            });
+            select.PrinterListView.Items[0].Selected = true;
+            Assert.True(Wizard.WaitFor(() => select.NetworkSettingButton.Visible, 2000));
+            select.NetworkSettingButton.PerformClick();
+            Assert.Equal("Error", title);
         }
 
         [Fact]
