@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using GUILib;
@@ -20,8 +19,7 @@ namespace Setup45.Tests
             // A fresh start's state: FormCreater makes CommonModel once per process, and an earlier test's choices stay in it.
             setupController.FormCreater.CommonModel = new CommonModel();
             // No software installed by an earlier test: Setup.exe's Uninstall entries in the test registry.
-            string uninstall = Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "LocalMachine/software/microsoft/windows/currentversion/uninstall");
-            if (Directory.Exists(uninstall)) Directory.Delete(uninstall, true);
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall", false);
             Assert.True(setupController.SetupForm.Initialize());
             setupController.CreateInitialEvent();
             setupController.SetupForm.Show();
