@@ -441,6 +441,7 @@ namespace Setup45 {
 
             //一括ソフトインストール用DataGridView全体のセルのダウンロード欄のセルの値が変更されます。
             this.batchSoftwareDataGridView.CurrentCellDirtyStateChanged += new EventHandler(BatchSoftwareDataGridView_CurrentCellDirtyStateChanged);
+            this.batchSoftwareDataGridView.CellContentClick += new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CurrentCellDirtyStateChanged);
             this.batchSoftwareDataGridView.CellValueChanged += new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellValueChanged);
             this.batchSoftwareDataGridView.CellClick += new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellClick);
             this.batchSoftwareDataGridView.CellMouseEnter += new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellMouseEnter);
@@ -545,6 +546,7 @@ namespace Setup45 {
 
             //一括ソフトインストール用DataGridView全体のセルのダウンロード欄のセルの値が変更されます。
             this.batchSoftwareDataGridView.CurrentCellDirtyStateChanged -= new EventHandler(BatchSoftwareDataGridView_CurrentCellDirtyStateChanged);
+            this.batchSoftwareDataGridView.CellContentClick -= new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CurrentCellDirtyStateChanged);
             this.batchSoftwareDataGridView.CellValueChanged -= new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellValueChanged);
             this.batchSoftwareDataGridView.CellClick -= new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellClick);
             this.batchSoftwareDataGridView.CellMouseEnter -= new DataGridViewCellEventHandler(BatchSoftwareDataGridView_CellMouseEnter);
@@ -708,10 +710,12 @@ namespace Setup45 {
         /// <param name="e"></param>
         private void BatchSoftwareDataGridView_CurrentCellDirtyStateChanged(object sender, EventArgs e) {
             //チェックボックスのセルの値が変更される前にコミットすることにより、CellValueChangedイベントで同じ行の状態がとれます。
-            if (this.batchSoftwareDataGridView.CurrentCellAddress.X == 0 && this.batchSoftwareDataGridView.IsCurrentCellDirty) {
+            if (this.batchSoftwareDataGridView.CurrentCellAddress.X == 0 && (this.batchSoftwareDataGridView.IsCurrentCellDirty || this.batchSoftwareDataGridView.IsCurrentCellInEditMode)) {
                 // A checkbox cell stays "dirty" until its edit is committed, and CellValueChanged
                 // does not fire before that. Committing right away lets the all-select state and
                 // the install button update on the click itself, not when focus leaves the cell.
+                // Mono ticks the box on the content click without marking the cell dirty, so that
+                // click runs this handler too and commits the cell that is in edit mode.
                 this.batchSoftwareDataGridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }

@@ -157,7 +157,13 @@ namespace Setup45.Tests
                 DataGridView grid = batch.BatchSoftwareDataGridView;
                 Assert.Equal(new[] { "PCL6 Printer Driver", "Status Monitor", "Scan Utility", "Network Tool" },
                     grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[1].Value).ToArray());
-                // A click on Scan Utility's checkbox (mouse down, up and click, as the window hands them to the grid) ticks it.
+                for (int i = 0; i < grid.Rows.Count; i++)
+                {
+                    grid[0, i].Value = false;
+                }
+                Assert.False(batch.InstallButton.Enabled);
+                // From all unticked, a click on Scan Utility's checkbox (mouse down, up and click, as the window hands them
+                // to the grid) ticks it, and that click enables Install and leaves "select all" mixed.
                 System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, 2, false);
                 MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
                 foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
@@ -165,6 +171,8 @@ namespace Setup45.Tests
                     typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { click });
                 }
                 Assert.Equal(true, grid[0, 2].EditedFormattedValue);
+                Assert.True(batch.InstallButton.Enabled);
+                Assert.Equal(CheckState.Indeterminate, batch.AllSelectCheckBox.CheckState);
                 for (int i = 0; i < grid.Rows.Count; i++)
                 {
                     grid[0, i].Value = i == 2 || i == 3;
