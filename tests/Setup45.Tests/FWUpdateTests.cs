@@ -29,29 +29,11 @@ namespace Setup45.Tests
             return device.Split('\n').Single(l => l.StartsWith("FirmwareVersion=")).Substring("FirmwareVersion=".Length).Trim();
         }
 
-        /// <summary>Presses the button with this text in a dialog (message boxes have no named buttons).</summary>
-        private static bool Press(Control parent, string text)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                if (control is Button && control.Text == text)
-                {
-                    ((Button)control).PerformClick();
-                    return true;
-                }
-                if (Press(control, text))
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
         /// <summary>The install home with the model found over the network, then its Next (no driver installed: Yes).</summary>
         private static CfgFWUpdateForm_ENU ToFirmwareUpdate(string model)
         {
             ZalbefenHomeInstallationForm_ENU install = Wizard.ToInstallHome(model);
-            Wizard.WhenDialog(dialog => Press(dialog, "Yes"));
+            Wizard.WhenDialog(dialog => Wizard.Press(dialog, "Yes"));
             install.NextButton.PerformClick();
             return Assert.IsType<CfgFWUpdateForm_ENU>(Wizard.Screen);
         }
@@ -71,7 +53,7 @@ namespace Setup45.Tests
                 CfgPasswordAuthForm_ENU auth = dialog as CfgPasswordAuthForm_ENU;
                 if (auth == null)
                 {
-                    Press(dialog, "OK");
+                    Wizard.Press(dialog, "OK");
                     return false;
                 }
                 auth.AdminPasswordTextBox.Text = password;
@@ -90,7 +72,7 @@ namespace Setup45.Tests
             timer.Tick += (sender, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null && Press(dialog, asks ? "Yes" : "No"))
+                if (dialog != null && Wizard.Press(dialog, asks ? "Yes" : "No"))
                 {
                     asked = dialog;
                 }

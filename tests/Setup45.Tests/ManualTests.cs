@@ -11,23 +11,6 @@ namespace Setup45.Tests
     /// </summary>
     public class ManualTests
     {
-        private static bool Press(Control parent, string text)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                if (control is Button && control.Text == text)
-                {
-                    ((Button)control).PerformClick();
-                    return true;
-                }
-                if (Press(control, text))
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
         [Fact]
         public void ManualButtonSavesManualOnDesktop()
         {
@@ -49,8 +32,8 @@ namespace Setup45.Tests
                     Wizard.WhenDialog(m =>
                     {
                         if (m is SubManualForm_ENU || m == asked) return false;
-                        if (asked == null) { asked = m; return !Press(m, "Yes"); }
-                        return done = Press(m, "OK");
+                        if (asked == null) { asked = m; return !Wizard.Press(m, "Yes"); }
+                        return done = Wizard.Press(m, "OK");
                     });
                     manual.ManualExecuteButton.PerformClick();
                     return true;

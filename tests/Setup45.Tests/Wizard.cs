@@ -95,6 +95,24 @@ namespace Setup45.Tests
             timer.Start();
         }
 
+        /// <summary>Presses the button with this text in a dialog (message boxes have no named buttons).</summary>
+        public static bool Press(Control parent, string text)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is Button && control.Text == text)
+                {
+                    ((Button)control).PerformClick();
+                    return true;
+                }
+                if (Press(control, text))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         /// <summary>
         /// Runs click and tells whether the main window then closes (null: nothing closed it). The close itself is
         /// held back, so the shared window stays for the other tests.
