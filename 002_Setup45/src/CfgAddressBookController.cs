@@ -613,8 +613,16 @@ namespace Setup45
             string srcFilePath = formCreater.CommonModel.AddressBookImportFilePath;
             string dstFilePath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "Temp_AddressBook.csv");
             // File.Copy throws if the source is missing or the destination cannot be written.
-            // Nothing here catches it, so the message and path update below are skipped.
-            System.IO.File.Copy(srcFilePath, dstFilePath, true);
+            // The error is shown and the message and path update below are skipped.
+            try
+            {
+                System.IO.File.Copy(srcFilePath, dstFilePath, true);
+            }
+            catch (Exception ex)
+            {
+                this.setupCommonController.DisplayMessage(ex.Message, StringDefinition.MsgTitleType.Warning, StringDefinition.MsgButtonType.OK, this.formCreater);
+                return;
+            }
 
             // The caption receives the bare file name, Temp_AddressBook.csv, with the leading
             // backslash removed.
