@@ -75,6 +75,10 @@ namespace Setup45
 							int second = Int32.Parse(secondTextBox.Text);
 							new DateTime(year, month, day, hour, minute, second);
 						}
+						catch (ArgumentOutOfRangeException)
+						{
+							ChangeDateTime(2, 0);
+						}
 						catch (Exception)
 						{
 						}

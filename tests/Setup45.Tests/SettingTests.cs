@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GUILib;
 using Xunit;
@@ -235,6 +236,11 @@ namespace Setup45.Tests
                 date.AdvancedCheckBox.Checked = true;
                 Assert.Equal("+09:00", date.TimeZoneDomainUpDown.Text);
                 date.YearTextBox.Text = "2020";
+                // 31 February typed and left: the day becomes the month's last, as the day buttons give.
+                date.MonthTextBox.Text = "2";
+                date.DayTextBox.Text = "31";
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(date.DayTextBox, new object[] { EventArgs.Empty });
+                Assert.Equal("29", date.DayTextBox.Text);
                 date.MonthTextBox.Text = "1";
                 date.DayTextBox.Text = "1";
                 date.HourTextBox.Text = "9";
