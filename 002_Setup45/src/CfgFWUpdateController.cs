@@ -125,7 +125,7 @@ namespace Setup45
 		private int failPrinterComCounter = 0;
 
 		private ExecuteType execType = ExecuteType.check;
-		private EnumCallBackReason callBackReason = EnumCallBackReason.NotDefine;
+		private volatile EnumCallBackReason callBackReason = EnumCallBackReason.NotDefine;
 		private bool retryCommunicationSuccess = true;
 
 
@@ -1446,6 +1446,7 @@ namespace Setup45
 				}
 
 				this.updateCheckEndTime = Environment.TickCount;
+				System.Threading.Thread.Sleep(100);
 				// 3分経過した
 			} while  ((this.updateCheckEndTime - this.updateCheckStartTime) <= 180000);
 			
@@ -1686,6 +1687,7 @@ namespace Setup45
 					break;
 				}
 				// 完了通知が来るまで、ウェイトに入る
+				System.Threading.Thread.Sleep(100);
 			} while (true);
 			
 			// The success vector omits the admin-auth stage when authentication was skipped. In
