@@ -111,12 +111,18 @@ namespace Setup45
 			CreateEvent();
 
 			// The main window is disabled before ShowDialog because ShowDialog blocks until this
-			// dialog closes. Only FinishButton_Click enables it again, so a path that closes the
-			// dialog some other way must also re-enable it.
+			// dialog closes. It is enabled again after ShowDialog returns, however the dialog
+			// was closed.
 			setupCommonController.EnabledForm(false);
 			// Initialize does not return until the dialog is closed. Any code placed after this
 			// line runs only after the dialog is gone and its controls may already be disposed.
 			firmwareUpdateHistoryForm.ShowDialog();
+			// Closed without Finish (Alt+F4), the form is only hidden: do what Finish does.
+			if (!firmwareUpdateHistoryForm.IsDisposed)
+			{
+				setupCommonController.EnabledForm(true);
+				DisposeControl();
+			}
 		}
 
 		/// <summary>

@@ -144,6 +144,11 @@ namespace Setup45.Tests
             Assert.Equal(Caption("FWUPDATE_CAPTION_GETUPDATEINFO_NEWEST"), Status(screen));
             Assert.False(screen.ExecuteButton.Enabled);
             Assert.False((bool)screen.FWUpdateDataGridView.Rows[0].Cells[0].Value);
+
+            // The history closed without Finish (Alt+F4) gives the screen back.
+            Wizard.ClosingDialogs(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen.FWUpdateDataGridView, new object[] { new DataGridViewCellEventArgs(3, 0) }));
+            Assert.True(screen.Enabled);
             // Nothing to update: Next goes on without the "not updated" question.
             Next(screen, false);
         }

@@ -95,6 +95,22 @@ namespace Setup45.Tests
             timer.Start();
         }
 
+        /// <summary>Runs click, closing each modal dialog that opens meanwhile as its close box (Alt+F4) does.</summary>
+        public static void ClosingDialogs(Action click)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Close();
+            timer.Start();
+            try
+            {
+                click();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
         /// <summary>Presses the button with this text in a dialog (message boxes have no named buttons).</summary>
         public static bool Press(Control parent, string text)
         {
