@@ -136,8 +136,13 @@ namespace Setup45
             // enable it again, or the setup tool is left locked.
             setupCommonController.EnabledForm(false);
 
-            // Blocks until a button handler closes the form.
+            // Blocks until the form is closed.
             proflieDirForm.ShowDialog();
+            if (!proflieDirForm.IsDisposed)
+            {
+                setupCommonController.EnabledForm(true);
+                DisposeControl();
+            }
         }
 
         /// <summary>

@@ -192,6 +192,11 @@ namespace Setup45.Tests
             Assert.Equal(chosen, Model.ShareFolderPath);
             Assert.Equal(chosen, profile.TargetURLTextBox.Text);
             Assert.True(profile.ApplyButton.Enabled);
+
+            // Closed without a button (Alt+F4), the dialog keeps the share and gives the screen back.
+            Wizard.ClosingDialogs(() => profile.TargetURLButton.PerformClick());
+            Assert.True(profile.Enabled);
+            Assert.Equal(chosen, profile.TargetURLTextBox.Text);
         }
     }
 }
