@@ -208,7 +208,7 @@ namespace Setup45
                                         installedVersion = (string)keySub.GetValue("DisplayVersion");
                                         this.CompareVersion(installedVersion, dvdVersion, softwareList, i);
                                     }
-                                    else
+                                    else if (keySub.GetValue("InstallLocation") is string)
                                     {
                                         // インストールされているアイテムが見つかりました
                                         // バージョンチェック
@@ -393,10 +393,14 @@ namespace Setup45
                                     int appNumber = 0;
                                     int emulationNumber = 1;
                                     // Walks E1, E2, ... until an entry names this software; with
-                                    // no match the loop never ends.
+                                    // no match the loop stops at the first empty entry.
                                     while (true)
                                     {
                                         string targetApp = this.setupCommonController.IniFile.GetDrvSetupIniString(drvSetupPath, "Emulation", string.Format("E{0}", emulationNumber.ToString()), 0);
+                                        if (string.IsNullOrEmpty(targetApp))
+                                        {
+                                            break;
+                                        }
                                         if (string.Compare(xmlSoftwareItem, targetApp, true) == 0)
                                         {
                                             appNumber = emulationNumber;
@@ -1102,7 +1106,7 @@ namespace Setup45
         private StringDefinition.VersionCompareResult CompareOnlyVersion(string baseVersion, string targetVersion)
         {
             StringDefinition.VersionCompareResult result = StringDefinition.VersionCompareResult.SameOrDowngrade;
-            string[] basedVersion = baseVersion.Split('.'); // 現在のバージョン
+            string[] basedVersion = (baseVersion ?? string.Empty).Split('.'); // 現在のバージョン
             string[] compareVersion = targetVersion.Split('.'); // DVDバージョン
 
             // 比較できない形式の場合は更新対象とする

@@ -123,6 +123,27 @@ namespace Setup45.Tests
         }
 
         [Fact]
+        public void UninstallEntryWithoutInstallLocationIsNotInstalled()
+        {
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
+            // Status Monitor's Uninstall entry, of our publisher, without the InstallLocation its Version.txt is under.
+            using (Microsoft.Win32.RegistryKey entry = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\statusmonitor"))
+            {
+                entry.SetValue("DisplayName", "VELROTRO Status Monitor");
+                entry.SetValue("Publisher", "VELROTRO");
+            }
+            select.NetworkButton.PerformClick();
+            ListViewItem device = null;
+            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
+            device.Selected = true;
+            Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
+            select.NextButton.PerformClick();
+
+            Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen).RecommendInstallButton.PerformClick();
+            Assert.Contains("Status Monitor", Names(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen).ConfirmSoftwareDataGridView));
+        }
+
+        [Fact]
         public void UsbRecommendedInstallAddsQueueOnUsbPortAndRemovesClassDriverQueue()
         {
             KeepingFiles(() =>
