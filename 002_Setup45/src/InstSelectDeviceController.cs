@@ -40,6 +40,9 @@ namespace Setup45
         /// </summary>
         public void Initialize()
         {
+            // A dialog closed without either button counts as Cancel.
+            dialogResult = DialogResult.Cancel;
+
             // create GUI instance
             instSelectDeviceForm = new GUILib.InstSelectDeviceForm();
 

@@ -77,6 +77,10 @@ namespace Setup45.Tests
             Assert.Empty(select.PrinterListView.Items);
             Assert.True(select.NotifyLabel.Visible);
             Assert.True(select.NotConnectButton.Visible);
+
+            // The model dialog closed without a button (Alt+F4) is a Cancel: Select Printer stays.
+            Wizard.ClosingDialogs(() => select.NotConnectButton.PerformClick());
+            Assert.Same(select, Wizard.Screen);
         }
 
         [Fact]
