@@ -285,7 +285,7 @@ namespace Setup45 {
 						formCreater.CommonModel.EncryptSupport = StringDefinition.SupportEncryptInfo.NotSupport;
 						// securityAttributeDict stays null when the printer answered "?" or the
 						// query did not run. In that case encryption is reported as unsupported.
-						if (securityAttributeDict != null) {
+						if (securityAttributeDict != null && securityAttributeDict.ContainsKey("PJLENCDEFAULT")) {
 							formCreater.CommonModel.EncryptSupport = (securityAttributeDict["PJLENCDEFAULT"] == "ON") ? StringDefinition.SupportEncryptInfo.SupportDefaultOn : StringDefinition.SupportEncryptInfo.SupportDefaultOff;
 						}
 					} else {
@@ -305,6 +305,11 @@ namespace Setup45 {
 
 		private void GettingBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
 			this.gettingForm.Close();
+
+			if (e.Error != null) {
+				formCreater.CommonModel.IsGetSuccessInfo = false;
+				setupCommonController.WriteLogFile(string.Format("GetInfo -> exception {0}", e.Error.Message));
+			}
 
 			// On success the wizard is left disabled here, so the caller is expected to re-enable
 			// it after the next page is built.
