@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -16,6 +17,7 @@ namespace Setup45 {
 
 		public void Initialize() {
 			this.setupController = SetupController.GetInstance();
+			this.installError = null;
 			this.installingSubForm = new MsgInstallingSubForm();
 			this.installingSubForm.InstallingLabel.Text = (string)formCreater.CommonModel.CaptionHashTable["INSTALLING_CAPTION_INSTALLING"];
 			this.installingSubForm.ProcessingPictureBox.Image = Image.FromFile(formCreater.CommonModel.ImgWaiting);
@@ -28,6 +30,9 @@ namespace Setup45 {
 
 			// Blocks until the worker finishes and the completed handler closes the form.
 			this.installingSubForm.ShowDialog();
+			if (this.installError != null) {
+				throw new InvalidOperationException("Sub-installer failed.", this.installError);
+			}
 		}
 
 		private void CreateEvent() {
@@ -47,21 +52,26 @@ namespace Setup45 {
 		}
 
 		private void InstallingSubBackgroundWorker_DoWork(object sender, DoWorkEventArgs e) {
-			// installerPath and command must be set before Initialize. The process exit code is
-			// not checked, so a failed install still closes the dialog normally.
+			// installerPath and command must be set before Initialize. A non-zero process exit
+			// code is reported as an error.
 			ProcessStartInfo start = new ProcessStartInfo(this.installerPath, this.command);
 			Process process = Process.Start(start);
 			// WaitForExit runs on the worker thread, so the UI keeps painting the waiting
 			// animation.
 			process.WaitForExit();
+			int exitCode = process.ExitCode;
 			process.Close();
+			if (exitCode != 0) {
+				throw new InvalidOperationException("Sub-installer exited with code " + exitCode + ".");
+			}
 		}
 
 		/// <summary>
 		/// Any exception from DoWork, such as a missing installer, reaches this handler only
-		/// through e.Error, which is not inspected.
+		/// through e.Error, which is stored and rethrown by Initialize after the dialog closes.
 		/// </summary>
 		private void InstallingSubBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			this.installError = e.Error;
 			this.installingSubForm.Close();
 			setupCommonController.EnabledForm(true);
 			this.DisposeControl();
@@ -72,6 +82,7 @@ namespace Setup45 {
 		private SetupController setupController;
 		private static MsgInstallingSubController msgInstallingSubControllerSingleton = new MsgInstallingSubController();
 		private MsgInstallingSubForm installingSubForm;
+		private Exception installError;
 		private BackgroundWorker installingSubBackgroundWorker = new BackgroundWorker();
 		public string installerPath;
 		public string command;
