@@ -583,10 +583,10 @@ namespace Setup45
         private void ControlVisibleChange(StringDefinition.ResearchDisplayType visibleType)
         {
             // 「検索中止」ボタンを表示/非表示
-            searchStopButton.Visible = !formCreater.CommonModel.IsNetworkConnection;
+            searchStopButton.Visible = true;
 
             // 「再検索」ボタンを表示/非表示
-            researchButton.Visible = formCreater.CommonModel.IsNetworkConnection;
+            researchButton.Visible = false;
 
             // 「USB(手動)」ボタンを非表示にする
             usbManualButton.Visible = false;
