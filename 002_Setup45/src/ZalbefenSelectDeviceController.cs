@@ -1477,8 +1477,8 @@ namespace Setup45
                     this.deviceImageLabel.Visible = false;
                     this.deviceImagePictureBox.Visible = false;
                     this.networkSettingButton.Visible = false;
-                    // Re-search is shown during a network search but disabled until it finishes.
-                    this.researchButton.Visible = formCreater.CommonModel.IsNetworkConnection;
+                    // Re-search shares its place with Stop, so it stays hidden until the search finishes.
+                    this.researchButton.Visible = false;
                     setupCommonController.ChangeButtonEnable(this.researchButton, false, StringDefinition.ButtonType.OnMainPanel);
                     this.notifyLabel.Visible = false;
                     this.wirelessManualButton.Visible = false;
@@ -1499,7 +1499,7 @@ namespace Setup45
                     this.searchRangeTextBox2.Enabled = false;
                     this.searchRangeTextBox3.Enabled = false;
                     this.searchRangeTextBox4.Enabled = false;
-                    this.searchStopButton.Visible = false;
+                    this.searchStopButton.Visible = true;
                     break;
 
                 case StringDefinition.SelectPrinterDisplayType.SearchingUSB:

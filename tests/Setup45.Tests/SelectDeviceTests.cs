@@ -84,6 +84,24 @@ namespace Setup45.Tests
         }
 
         [Fact]
+        public void NetworkSearchCanBeStopped()
+        {
+            ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
+
+            select.NetworkButton.PerformClick();
+
+            // While it searches, Stop is shown in Re-search's place (the two share it).
+            Assert.True(select.SearchingLabel.Visible);
+            Assert.True(select.SearchStopButton.Visible && select.SearchStopButton.Enabled);
+            Assert.False(select.ResearchButton.Visible);
+            select.SearchStopButton.PerformClick();
+            Assert.True(SearchFinished(select));
+            // What the stopped search still had under way arrives; the screen stays finished.
+            Wizard.WaitFor(() => false, 1500);
+            Assert.True(SearchFinished(select) && select.ResearchButton.Enabled && !select.SearchStopButton.Visible);
+        }
+
+        [Fact]
         public void UsbSearchListsUsbPrinter()
         {
             ZalbefenSelectDeviceForm_ENU select = Wizard.ToSelectPrinter();
