@@ -953,8 +953,13 @@ namespace Setup45 {
             string savePath = Path.Combine(desktopDirectory, "Temp_PhoneBook.csv");
 
             // The overwrite flag is true, so an existing file with this name on the desktop is
-            // replaced without asking. Any error from the copy is not caught here.
-            File.Copy(initFilePath, savePath, true);
+            // replaced without asking. A failed copy is shown and nothing else changes.
+            try {
+                File.Copy(initFilePath, savePath, true);
+            } catch (Exception ex) {
+                setupCommonController.DisplayMessage(ex.Message, StringDefinition.MsgTitleType.Warning, StringDefinition.MsgButtonType.OK, formCreater);
+                return;
+            }
 
             string fileMsg = (formCreater.CommonModel.CaptionHashTable["IMPORT_MESSAGE_CREATENEWFILE"] as string);
             // Removing the backslash leaves just the file name for the message. For example,
