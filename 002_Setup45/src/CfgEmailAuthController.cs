@@ -205,8 +205,13 @@ namespace Setup45
             // its input again when it is enabled.
             setupCommonController.EnabledForm(false);
 
-            // Blocks until a button handler closes the form.
+            // Blocks until the form is closed.
             emailAuthForm.ShowDialog();
+            if (!emailAuthForm.IsDisposed)
+            {
+                setupCommonController.EnabledForm(true);
+                DisposeControl();
+            }
         }
 
         /// <summary>

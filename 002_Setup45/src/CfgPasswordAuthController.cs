@@ -199,6 +199,13 @@ namespace Setup45
 			// and dispose the controls, so no control field may be touched after this call
 			// returns.
 			PasswordAuthForm.ShowDialog();
+			// Closed without a button (Alt+F4), the form is only hidden: do what Cancel does.
+			if (!PasswordAuthForm.IsDisposed)
+			{
+				formCreater.CommonModel.CanceledPasswordAuth = true;
+				setupCommonController.EnabledForm(true);
+				DisposeControl();
+			}
 		}
 
 		//イベント生成メソッド

@@ -124,6 +124,18 @@ namespace Setup45.Tests
         }
 
         [Fact]
+        public void PasswordAuthClosedWithoutButtonIsCancel()
+        {
+            ZalbefenHomeSettingForm_ENU home = Wizard.ToSettings();
+            // Closed without a button (Alt+F4): a Cancel, the settings home enabled again.
+            Wizard.ClosingDialogs(() => home.PasswordButton.PerformClick());
+
+            Assert.True(Model.CanceledPasswordAuth);
+            Assert.Same(home, Wizard.Screen);
+            Assert.True(home.Enabled);
+        }
+
+        [Fact]
         public void NewPasswordRejectedUnlessHalfWidthAndConfirmed()
         {
             Action stop = Answer("123456", new List<string>());
