@@ -38,6 +38,9 @@ namespace Setup45
         /// </summary>
         public void Initialize()
         {
+            // A dialog closed without either button counts as Cancel.
+            formCreater.CommonModel.IsSelectPort = false;
+
             // create GUI instance
             instSelectPortForm = new GUILib.InstSelectPortForm();
 
