@@ -96,8 +96,8 @@ namespace Setup45
             researchForm.Text = (string)formCreater.CommonModel.CaptionHashTable["RESEARCHPRINTER_CAPTION_TITLE"];
 
             // This must be reset before ShowDialog, because the singleton keeps the value from the
-            // previous dialog.
-            formCreater.CommonModel.IsResearchCanceled = false;
+            // previous dialog. A dialog closed without either button counts as Cancel.
+            formCreater.CommonModel.IsResearchCanceled = true;
 
             // The columns are added here, before the search starts, so a search that fails at once
             // can still fill the list view.
@@ -109,6 +109,10 @@ namespace Setup45
 
             // 画面表示
             researchForm.ShowDialog();
+            if (!researchForm.IsDisposed)
+            {
+                DisposeControl();
+            }
         }
 
         /// <summary>
@@ -254,6 +258,7 @@ namespace Setup45
 
             string message = string.Format("SelectPrinterInfo PrinterName:{0}, IPAddressSetting:{1}, PortName:{2}, ShortName:{3}, SerialNumber:{4}, MACAddress:{5}", formCreater.CommonModel.ModelName, formCreater.CommonModel.IPAddressSetting, formCreater.CommonModel.PortName, formCreater.CommonModel.ShortName, formCreater.CommonModel.SerialNumber, formCreater.CommonModel.MacAddress);
             setupCommonController.WriteLogFile(message);
+            formCreater.CommonModel.IsResearchCanceled = false;
             // Closed before its controls are disposed: Mono leaves the main window disabled when a
             // modal form is disposed before it closes. Handlers are then detached: this class is a
             // singleton and CreateEvent subscribes again on every Initialize, so without this each
@@ -270,7 +275,7 @@ namespace Setup45
         private void CancelButton_Click(object sender, EventArgs e)
         {
             // The caller reads this flag after ShowDialog returns to tell a cancel from a
-            // confirmed selection. Initialize resets it to false on every opening.
+            // confirmed selection, which Next sets.
             formCreater.CommonModel.IsResearchCanceled = true;
 
             researchForm.Close();
