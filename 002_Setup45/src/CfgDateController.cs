@@ -182,7 +182,7 @@ namespace Setup45 {
 
 		// インスタンス取得用static関数
 		public static CfgDateController GetInstance() {
-			// The instance is created with the class, in CfgDateController.6.cs.
+			// The instance is created with the class, in CfgDateController.Singleton.cs.
 			return cfgDateControllerSingleton;
 		}
 

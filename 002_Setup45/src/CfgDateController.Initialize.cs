@@ -11,7 +11,7 @@ namespace Setup45
     {
         #region メンバ変数
 
-        // formCreater and setupCommonController are declared in CfgDateController.6.cs.
+        // formCreater and setupCommonController are declared in CfgDateController.Singleton.cs.
 
         #endregion
 
