@@ -1383,7 +1383,7 @@ namespace Setup45
             // With bit 8 of DeviceSettingStatus set, only the dotted IP text is compared. The
             // radio buttons, subnet and gateway play no part there, which matches the page state
             // in which those inputs are locked.
-            bool isEnable = false;
+            bool isUnchanged = false;
 
             //TEやUWの場合
             if ((formCreater.CommonModel.TargetNetworkSettingInfo.DeviceSettingStatus & 8) == 8)
@@ -1396,7 +1396,7 @@ namespace Setup45
                     initInfoIPAddress, true) == 0)
                 {
                     //すべて一致したら、設定開始ボタンを押せないようにコントロールする
-                    isEnable = true;
+                    isUnchanged = true;
                 }
             }
             else
@@ -1408,7 +1408,7 @@ namespace Setup45
                 if (manualRadioButton.Checked == true)
                 {
                     // Loaded in automatic mode and now set to manual is a change by itself.
-                    // isEnable stays false, and Apply is enabled even before any octet is typed.
+                    // isUnchanged stays false, and Apply is enabled even before any octet is typed.
                     if (!initInfoNetworkSettingAuto)
                     {
                         //IPアドレス＆サブネットマスク＆ゲートウェイアドレス
@@ -1430,7 +1430,7 @@ namespace Setup45
                             )
                         {
                             //すべて一致したら、設定開始ボタンを押せないようにコントロールする
-                            isEnable = true;
+                            isUnchanged = true;
                         }
                     }
                 }
@@ -1442,12 +1442,12 @@ namespace Setup45
                         // Automatic mode has no addresses to compare. It is unchanged exactly when
                         // the page was loaded in automatic mode, so switching manual to auto on a
                         // page loaded as manual enables Apply.
-                        isEnable = initInfoNetworkSettingAuto;
+                        isUnchanged = initInfoNetworkSettingAuto;
                     }
                 }
             }
 
-            setupCommonController.ChangeButtonEnable(applyButton, !isEnable, StringDefinition.ButtonType.OnWizard);
+            setupCommonController.ChangeButtonEnable(applyButton, !isUnchanged, StringDefinition.ButtonType.OnWizard);
         }
 
         #endregion

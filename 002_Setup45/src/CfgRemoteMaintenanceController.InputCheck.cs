@@ -74,13 +74,13 @@ namespace Setup45 {
     private void CheckInputValue() {
       // Proxy server, port, user ID and password are checked only while the proxy is enabled.
       if (enableRadioButton.Checked) {
-        bool checkflag1 = setupCommonController.CheckHalfWidthNumber(proxyServerTextBox, true);
-        bool checkflag2 = setupCommonController.CheckPortNumber(proxyPortNumberTextBox);
-        bool checkflag3 = setupCommonController.CheckHalfWidthNumber(proxyUserIDTextBox, false);
-        bool checkflag4 = setupCommonController.CheckHalfWidthNumber(proxyPasswordTextBox, false);
+        bool isProxyServerCorrect = setupCommonController.CheckHalfWidthNumber(proxyServerTextBox, true);
+        bool isProxyPortNumberCorrect = setupCommonController.CheckPortNumber(proxyPortNumberTextBox);
+        bool isProxyUserIDCorrect = setupCommonController.CheckHalfWidthNumber(proxyUserIDTextBox, false);
+        bool isProxyPasswordCorrect = setupCommonController.CheckHalfWidthNumber(proxyPasswordTextBox, false);
         // Non-short-circuit & so all four checks always run, even after an earlier one fails; the
         // button is enabled only if every check passes.
-        ChangeEnableApplyButton(checkflag1 & checkflag2 & checkflag3 & checkflag4);
+        ChangeEnableApplyButton(isProxyServerCorrect & isProxyPortNumberCorrect & isProxyUserIDCorrect & isProxyPasswordCorrect);
       } else {
         // With the proxy disabled, its fields are not checked at all, so the apply button is
         // always enabled.

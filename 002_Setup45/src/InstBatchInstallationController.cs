@@ -352,7 +352,7 @@ namespace Setup45 {
             // The grid font is set once here for every language form.
             batchSoftwareDataGridView.Font = font;
 
-            Bitmap binDownBitmap = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgTellMeMore);
+            Bitmap tellMeMoreBitmap = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgTellMeMore);
 
             // Column positions are fixed: 0 is the checkbox, 1 is the software name, 2 is the
             // explanation, 3 is the detail image. The click, width and selection code all rely on
@@ -375,7 +375,7 @@ namespace Setup45 {
                 // the saved check state, column 1 is item [2], column 2 is item [3], and column 3
                 // is the detail image. selectedSoftware must have at least CustomInstallList.Count
                 // entries, or indexing it throws.
-                batchSoftwareDataGridView.Rows.Add(selectedSoftware[i], formCreater.CommonModel.CustomInstallList[i][2], formCreater.CommonModel.CustomInstallList[i][3], binDownBitmap);
+                batchSoftwareDataGridView.Rows.Add(selectedSoftware[i], formCreater.CommonModel.CustomInstallList[i][2], formCreater.CommonModel.CustomInstallList[i][3], tellMeMoreBitmap);
             }
 
             //一括ソフトインストール画面のデータグリッドビューの、各列のソートが出来ないように指定する。

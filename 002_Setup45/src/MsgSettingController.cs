@@ -503,9 +503,9 @@ namespace Setup45
             {
                 // The proxy password is encrypted as UTF-8 bytes before it is sent. Only this
                 // encrypted block goes over the port.
-                byte[] encal = this.setupCommonController.EncriptData(Encoding.UTF8.GetBytes(this.formCreater.CommonModel.TargetProxyPassword));
+                byte[] encryptedPassword = this.setupCommonController.EncriptData(Encoding.UTF8.GetBytes(this.formCreater.CommonModel.TargetProxyPassword));
                 int size = this.formCreater.CommonModel.TargetProxyPassword.Length;
-                int byteSize = encal.Length;
+                int byteSize = encryptedPassword.Length;
                 // SIZE is the length of the encrypted payload, and DATASIZE is the password's
                 // character count. For example, "abc" gives DATASIZE=3, while SIZE is whatever
                 // length the encryption returns.
@@ -516,7 +516,7 @@ namespace Setup45
                 byte[] sendByte = Encoding.UTF8.GetBytes(send);
                 // The PJL header line, ending in CRLF, is sent first, with the encrypted bytes
                 // straight after it in one buffer.
-                sendByte = sendByte.Concat(encal).ToArray();
+                sendByte = sendByte.Concat(encryptedPassword).ToArray();
 
                 // This text copy of the whole send buffer is passed along with the bytes.
                 string[] responseBefore = new string[] { Encoding.UTF8.GetString(sendByte) };

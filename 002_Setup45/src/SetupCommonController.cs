@@ -532,9 +532,9 @@ namespace Setup45
                     langName = this.IniFile.GetIniString(manualInfoSectionName, selectedLanguage, 1, null);
                 }
 
-                int hostAccessKeyRef = (this.IniFile.GetIniValue(manualInfoSectionName, "DisplayType", 0, null));
+                int displayType = (this.IniFile.GetIniValue(manualInfoSectionName, "DisplayType", 0, null));
 
-                if (hostAccessKeyRef == 0)
+                if (displayType == 0)
                 {
                     string manualCode = this.IniFile.GetIniString(manualInfoSectionName, selectedLanguage, 2, null);
                     manualHTMLURL = string.Format(manualHTMLURL, manualCode, langName);
@@ -1666,7 +1666,7 @@ namespace Setup45
             //現在の文字列を解析する
             //UTF8であれば、半角1バイト、全角3バイトの入力になるので、
             //文字列ごとにバイト数をカウントしていく
-            Encoding sjisEnc = Encoding.UTF8;   //文字コード
+            Encoding utf8Encoding = Encoding.UTF8;   //文字コード
             int fullWidth = 0;
             int halfWidth = 0;
             for (int i = 0; i < targetString.Length; i++)
@@ -1675,7 +1675,7 @@ namespace Setup45
                 string target1Character = targetString.Substring(i, 1);
 
                 //文字でバイト数を取得する
-                switch (sjisEnc.GetByteCount(target1Character))
+                switch (utf8Encoding.GetByteCount(target1Character))
                 {
                     case 1: //半角
                         halfWidth++;
@@ -1701,7 +1701,7 @@ namespace Setup45
                     string target1Character = targetString.Substring(index, 1);
 
                     //バイト数を取得するのだが、これ以上加える必要がなければ加えない
-                    int addByte = sjisEnc.GetByteCount(target1Character);
+                    int addByte = utf8Encoding.GetByteCount(target1Character);
 
                     if (addByte != 1)
                     {

@@ -184,8 +184,8 @@ namespace Setup45
             int selectedIndex = this.manualListView.SelectedItems[0].Index;
             // SubItems[0] holds the item's own text, which is the model name added from
             // SupportModel in Initialize.
-            string soundfileName = this.manualListView.Items[selectedIndex].SubItems[0].Text;
-            this.setupCommonController.OpenSaveManual(soundfileName);
+            string modelName = this.manualListView.Items[selectedIndex].SubItems[0].Text;
+            this.setupCommonController.OpenSaveManual(modelName);
 
             // Cleanup runs only after OpenSaveManual returns. If that call throws, the forms are
             // not disposed and the handlers stay attached.

@@ -187,17 +187,17 @@ namespace Setup45
         /// <returns></returns>
         public List<string> GetManualInfo(string manualType, string xmlFile = null)
         {
-            List<string> hoge = new List<string>();
+            List<string> manualInfo = new List<string>();
 
             // Entries are null where the matching manual element or child tag is missing.
             string str = GetString("manual", manualType, "string", xmlFile);
             string path = GetString("manual", manualType, "Path", xmlFile);
             string cmd = GetString("manual", manualType, "cmd", xmlFile);
-            hoge.Add(str);
-            hoge.Add(path);
-            hoge.Add(cmd);
+            manualInfo.Add(str);
+            manualInfo.Add(path);
+            manualInfo.Add(cmd);
 
-            return hoge;
+            return manualInfo;
         }
 
         /// <summary>

@@ -416,19 +416,19 @@ namespace Setup45
             Array.Resize(ref flagArray, number);
             // All on an empty array returns true, so when no feature is supported the warning is
             // skipped and the wizard moves straight on.
-            bool count = flagArray.All(i => i == true);
+            bool isAllSet = flagArray.All(i => i == true);
 
             string message = (string)formCreater.CommonModel.CaptionHashTable["SETTING_MESSAGE_NOTCOMPLETESETTING"];
             // Starts as Yes so the completion step runs without a prompt when everything is
             // already set.
             DialogResult result = DialogResult.Yes;
 
-            if (!count)
+            if (!isAllSet)
             {
                 result = setupCommonController.DisplayMessage(message, StringDefinition.MsgTitleType.Warning, StringDefinition.MsgButtonType.YesNo, formCreater);
             }
 
-            if (count || result == DialogResult.Yes)
+            if (isAllSet || result == DialogResult.Yes)
             {
                 // The remaining time must be lowered before the next screen is shown, because that
                 // screen reads DisplayTime.
