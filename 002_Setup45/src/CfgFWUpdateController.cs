@@ -1034,13 +1034,13 @@ namespace Setup45
 
             // LoadBitmap results are cast to Image. bmpHistory keeps the Bitmap type for the grid
             // cell.
-            this.logoPictureBox.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgLogoPng); 
-            this.hideMenuPictureBox.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgHideMenu);
-            this.showMenuPictureBox.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgShowMenu);
-            this.manualButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgUsersManual);
-            webLinkButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgLinkToWebSite);
-            this.nextButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgArrowForward);
-            this.backButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgArrowBack);
+            this.logoPictureBox.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgLogoPng); 
+            this.hideMenuPictureBox.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgHideMenu);
+            this.showMenuPictureBox.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgShowMenu);
+            this.manualButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgUsersManual);
+            webLinkButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgLinkToWebSite);
+            this.nextButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgArrowForward);
+            this.backButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgArrowBack);
             
             // These images are loaded straight from file rather than through LoadBitmap.
             this.processingPictureBox.Image = Image.FromFile(formCreater.CommonModel.ImgWaiting);
@@ -1049,8 +1049,8 @@ namespace Setup45
 
 
 
-            this.executeButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgExecute);
-            this.stopButton.Image = (Image)this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgError);
+            this.executeButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgExecute);
+            this.stopButton.Image = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgError);
             // Kept and placed in the history cell only after a check completes.
             this.bmpHistory = this.setupCommonController.LoadBitmap(this.formCreater.CommonModel.ImgUpdateHistory);
 

@@ -104,7 +104,7 @@ namespace Setup45
 			firmwareUpdateHistoryForm.FormBorderStyle = FormBorderStyle.FixedSingle;
 			firmwareUpdateHistoryForm.Text = (string)formCreater.CommonModel.CaptionHashTable["FWUPDATEHISTORY_CAPTION_TITLE"];
 
-			finishButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgComplete);
+			finishButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgComplete);
 
 			// Events are wired after the captions and image are set and before ShowDialog, because
 			// the button cannot be clicked until the dialog is shown.

@@ -312,13 +312,13 @@ namespace Setup45
             setupCommonController.CreateIFModelLabel(printerNameIFLabel);
 
             //画像読込
-            logoPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
-            hideMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
-            showMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
-            applyButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSetting);
-            backButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
-            manualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
-            webLinkButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
+            logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
+            hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
+            showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
+            applyButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSetting);
+            backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
+            manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+            webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
 
             setupCommonController.ChangeManualAndPrinterButton(manualButton, null);
 

@@ -514,18 +514,18 @@ namespace Setup45 {
             // This fills the label with the printer's interface model name.
             setupCommonController.CreateIFModelLabel(printerNameIFLabel);
 
-            logoPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
-            hideMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
-            showMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
+            logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
+            hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
+            showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
 
-            applyButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSetting);
-            backButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
+            applyButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSetting);
+            backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
 
-            manualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
-            webLinkButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
+            manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+            webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
 
-            newFileCreateButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgNewDocument);
-            referenceButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgFolderOpen);
+            newFileCreateButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgNewDocument);
+            referenceButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgFolderOpen);
             
             // The screen starts in manual mode, so the import controls are hidden by hand.
             // ManualRadioButton_CheckedChanged only runs when the checked state later changes.

@@ -95,10 +95,10 @@ namespace Setup45
 			// Button images are loaded from paths held in the common model; both buttons get one
 			// regardless of language.
 			this.testEmailExecuteButton.Image = 
-				(System.Drawing.Image)setupCommonController.LoadBitmap
+				setupCommonController.LoadBitmap
 				(formCreater.CommonModel.ImgExecute);
 			this.testEmailCancelButton.Image = 
-				(System.Drawing.Image)setupCommonController.LoadBitmap
+				setupCommonController.LoadBitmap
 				(formCreater.CommonModel.ImgCancel);
 
 			this.completeTestEmailForm.Text = 

@@ -337,14 +337,14 @@ namespace Setup45 {
             this.titleLabel.Text = String.Format((string)formCreater.CommonModel.CaptionHashTable[StringDefinition.CaptionTable.COMMON_CAPTION_DIALOGTITLE], installCaption, batchCaption);
             setupCommonController.CreateIFModelLabel(this.printerNameIFLabel);
 
-            this.logoPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
-            this.hideMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
-            this.showMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
-            this.manualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
-            this.webLinkButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
-            this.nextButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
-            this.backButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
-            this.installButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgInstall);
+            this.logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
+            this.hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
+            this.showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
+            this.manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+            this.webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
+            this.nextButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
+            this.backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
+            this.installButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgInstall);
             setupCommonController.ChangeManualAndPrinterButton(this.manualButton, null);
 
             //一括ソフトインストール用DataGridViewの基本設定(基本フォント、セルフォント)
@@ -362,12 +362,12 @@ namespace Setup45 {
            
             //データグリッドの前回保存終了時点での値を設定する。
 
-            selectedSoftware = (bool[])formCreater.CommonModel.SelectBatchInstallSoftwareChecked;
+            selectedSoftware = formCreater.CommonModel.SelectBatchInstallSoftwareChecked;
             // A null saved array means this screen has not yet stored a selection, so the defaults
             // are used. Once CellValueChanged has run, the model keeps the last selection, and
             // coming back to this screen shows it again.
             if (selectedSoftware == null) {
-                selectedSoftware = (bool[])formCreater.CommonModel.DefaultBatchInstallSoftwareChecked;
+                selectedSoftware = formCreater.CommonModel.DefaultBatchInstallSoftwareChecked;
             }
 
             for (int i = 0; i < formCreater.CommonModel.CustomInstallList.Count; i++) {

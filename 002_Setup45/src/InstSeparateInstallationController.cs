@@ -131,21 +131,21 @@ namespace Setup45 {
       setupCommonController.CreateIFModelLabel(printerNameIFLabel);
 
       // 画像表示
-      logoPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
-      hideMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
-      showMenuPictureBox.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
+      logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
+      hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
+      showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
 
       // ボタン画像表示
-      manualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
-      webLinkButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
-      nextButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
-      backButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
+      manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+      webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
+      nextButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
+      backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowBack);
 
       // ボタン非表示設定
       setupCommonController.ChangeManualAndPrinterButton(manualButton, null);
 
       // サポートソフト表示
-      Font font = new Font("Arial", (float)10, FontStyle.Regular);
+      Font font = new Font("Arial", 10F, FontStyle.Regular);
       separateSoftwareDataGridView.Font = font;
       // One bitmap object is reused for the image cell of every row.
       Bitmap bitmap = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgTellMeMore);

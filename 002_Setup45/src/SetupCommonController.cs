@@ -606,7 +606,7 @@ namespace Setup45
 
                 //読み込みメニュー属性情報
                 string menuAttribute = this.IniFile.GetIniString(formCreater.CommonModel.IniDisplayMenuSectionName, string.Format("D{0}", (i + 1).ToString()), 2, null);    //Section情報
-                string menuName = (string)formCreater.CommonModel.CaptionHashTable[(string)(menuKeyName + "_CAPTION_TITLE")];
+                string menuName = (string)formCreater.CommonModel.CaptionHashTable[menuKeyName + "_CAPTION_TITLE"];
 
                 if (string.Compare(menuAttribute, "1", true) != 0)
                 {
@@ -2758,7 +2758,7 @@ namespace Setup45
             string[] childMenuArray = new string[20];
             for (int index = 0; index < count; index++)
             {
-                string childMenuName = (string)formCreater.CommonModel.CaptionHashTable[(string)(listBuffer[index] + "_CAPTION_TITLE")];
+                string childMenuName = (string)formCreater.CommonModel.CaptionHashTable[listBuffer[index] + "_CAPTION_TITLE"];
                 childMenuName = childMenuName.Insert(0, "    ");
                 childMenuArray[index] = childMenuName;
             }
@@ -2870,7 +2870,7 @@ namespace Setup45
             int listStart = 0;
             for (int index = 0; index < count; index++)
             {
-                currentMenuNameBuffer = (string)formCreater.CommonModel.CaptionHashTable[(string)(listBuffer[index] + "_CAPTION_TITLE")];
+                currentMenuNameBuffer = (string)formCreater.CommonModel.CaptionHashTable[listBuffer[index] + "_CAPTION_TITLE"];
                 currentMenuNameBuffer = currentMenuNameBuffer.Insert(0, "    ");
                 childMenuArray[index] = currentMenuNameBuffer;
             }
@@ -2894,7 +2894,7 @@ namespace Setup45
             }
 
             //現在処理中のメニュー(keyName)は再計算して、Indexを取得する
-            string tempMenuName = (string)formCreater.CommonModel.CaptionHashTable[(string)(keyName + "_CAPTION_TITLE")];
+            string tempMenuName = (string)formCreater.CommonModel.CaptionHashTable[keyName + "_CAPTION_TITLE"];
             tempMenuName = tempMenuName.Insert(0, "    ");
 
             for (int menuName = 0; menuName < processDataGridView.Rows.Count; menuName++)

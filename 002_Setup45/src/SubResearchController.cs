@@ -84,12 +84,12 @@ namespace Setup45
             }
 
             // 画面にイメージを設定する。
-            nextButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
-            cancelButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgCancel);
-            searchStopButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgError);
-            researchButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSearch);
-            wirelessManualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
-            usbManualButton.Image = (Image)setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+            nextButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
+            cancelButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgCancel);
+            searchStopButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgError);
+            researchButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSearch);
+            wirelessManualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+            usbManualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
             processingPictureBox.Image = Image.FromFile(formCreater.CommonModel.ImgWaiting);
 
             // 再検出用画面のタイトルを「新規プリンターの検出」にハッシュテーブルから取得し設定する。

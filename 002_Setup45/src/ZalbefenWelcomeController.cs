@@ -177,16 +177,16 @@ namespace Setup45
 			explanationGroupBox.Text = (string)formCreater.CommonModel.CaptionHashTable["COMMON_CAPTION_SUBTITLE"];
 
 			// set Image
-			logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng) as Bitmap;
+			logoPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLogoPng);
 			// LoadBitmap's result is cast with "as", so a result that is not a Bitmap leaves the
 			// image null instead of throwing.
-			hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu) as Bitmap;
-			showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu) as Bitmap;
-			manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual) as Bitmap;
-			supportPrinterButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSupportPrinter) as Bitmap;
-			webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite) as Bitmap;
-			nextButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward) as Bitmap;
-			backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgFinishDisagree) as Bitmap;
+			hideMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgHideMenu);
+			showMenuPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgShowMenu);
+			manualButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgUsersManual);
+			supportPrinterButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgSupportPrinter);
+			webLinkButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgLinkToWebSite);
+			nextButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgArrowForward);
+			backButton.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgFinishDisagree);
 
 			// resize
 			setupCommonController.ChangeManualAndPrinterButton(manualButton, supportPrinterButton);
