@@ -246,7 +246,7 @@ namespace Setup45
 		{
 			// The last argument is 0 when the menu is hidden and 1 when it is shown. Every Left
 			// value below differs between the two cases, mostly by about 100 pixels.
-			setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 0);
+			setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Hide);
 
 			// 設定値テキストボックス
 			autoRadioButton.Left = 352;
@@ -334,7 +334,7 @@ namespace Setup45
 
 		void ShowMenuPictureBox_Click(object sender, EventArgs e)
 		{
-			setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 1);
+			setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Open);
 
 			// 設定値テキストボックス
 			autoRadioButton.Left = 252;

@@ -792,7 +792,7 @@ namespace Setup45 {
         private void HideMenuPictureBox_Click(object sender, EventArgs e) {
             // The final argument 0 closes the menu and 1 opens it. Initialize also calls this
             // handler with null sender and args, which works because neither is used.
-            this.setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel, this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.applyButton, 0);
+            this.setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel, this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.applyButton, StringDefinition.Menu.Hide);
 
             // テキストボックス（宛先）
             this.addressTextBox.Left = 352;
@@ -833,7 +833,7 @@ namespace Setup45 {
         private void ShowMenuPictureBox_Click(object sender, EventArgs e) {
             // The positions below must match the menu-open layout. Keep them paired with the
             // closed-menu values in HideMenuPictureBox_Click.
-            this.setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel, this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.applyButton, 1);
+            this.setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel, this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.applyButton, StringDefinition.Menu.Open);
 
             // テキストボックス（宛先）
             this.addressTextBox.Left = 252;

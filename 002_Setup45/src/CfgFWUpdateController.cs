@@ -2176,7 +2176,7 @@ namespace Setup45
 				this.bottomPanel,
 				this.bottomLabel,
 				this.nextButton,
-				0);
+				StringDefinition.Menu.Hide);
 			// Layout for the hidden menu. The column widths 20+270+550+125 = 965 fit the 968-pixel
 			// grid.
 			this.settingLabel.Left = 320;
@@ -2203,7 +2203,7 @@ namespace Setup45
 				this.bottomPanel,
 				this.bottomLabel,
 				this.nextButton,
-				1);
+				StringDefinition.Menu.Open);
 			// Layout for the shown menu. The column widths 20+170+400+104 = 694 fit the 697-pixel
 			// grid.
 			this.settingLabel.Left = 182;

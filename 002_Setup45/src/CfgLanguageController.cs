@@ -743,7 +743,7 @@ namespace Setup45 {
                 this.bottomPanel,
                 this.bottomLabel,
                 this.applyButton,
-                0);
+                StringDefinition.Menu.Hide);
 
             // The label, arrow, and list share a left edge of 200. The arrow sits 20 pixels
             // further in.
@@ -770,7 +770,7 @@ namespace Setup45 {
                 this.bottomPanel,
                 this.bottomLabel,
                 this.applyButton,
-                1);
+                StringDefinition.Menu.Open);
 
             //Settings of each control
             currentLanguageLabel.Left = 103;

@@ -538,7 +538,7 @@ namespace Setup45
         /// </summary>
         private void HideMenuPictureBox_Click(object sender, EventArgs e)
         {
-            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 0);
+            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Hide);
             // Offsets are fixed pixel positions for the closed-menu layout. They must stay
             // consistent with ShowMenuPictureBox_Click, which uses the open-menu values.
             newPasswordTextBox.Left = 352;
@@ -557,7 +557,7 @@ namespace Setup45
         /// </summary>
         private void ShowMenuPictureBox_Click(object sender, EventArgs e)
         {
-            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 1);
+            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Open);
             newPasswordTextBox.Left = 252;
             newPasswordPictureBox.Left = 495;
             newPasswordRangeLabel.Left = 532;

@@ -699,7 +699,7 @@ namespace Setup45 {
         /// <param name="e"></param>
         private void HideMenuPictureBox_Click(object sender, EventArgs e) {
             // メニューの表示を変更する
-            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 0);
+            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Hide);
 
             // ボタンの位置を移動
             publicPictureRadioButton.Left = 352;
@@ -727,7 +727,7 @@ namespace Setup45 {
         /// <param name="e"></param>
         private void ShowMenuPictureBox_Click(object sender, EventArgs e) {
             // メニューの表示を変更する
-            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, 1);
+            setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, applyButton, StringDefinition.Menu.Open);
 
             // ボタンの位置を移動
             publicPictureRadioButton.Left = 252;

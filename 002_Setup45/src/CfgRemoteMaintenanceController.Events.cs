@@ -928,7 +928,7 @@ namespace Setup45
         private void HideMenuPictureBox_Click(object sender, EventArgs e)
         {
 			//メニュー画面の表示・非表示を切り替える
-    		setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel , explanationGroupBox, bottomPanel , bottomLabel , applyButton , 0);
+    		setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel , explanationGroupBox, bottomPanel , bottomLabel , applyButton , StringDefinition.Menu.Hide);
 
 			//DNSのサイズ、位置を変更する
 			dnsGroupBox.Width = 968;

@@ -825,7 +825,7 @@ namespace Setup45 {
         private void HideMenuPictureBox_Click(object sender, EventArgs e) {
             //メニュー隠すボタンがマウスでクリックされます。
             setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel,
-                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, 0);
+                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, StringDefinition.Menu.Hide);
 
             // With the menu hidden the grid is 968 wide. Without a vertical scrollbar the columns
             // fill 20+310+535+100=965. With one, the explanation column shrinks to 518, giving
@@ -863,7 +863,7 @@ namespace Setup45 {
         private void ShowMenuPictureBox_Click(object sender, EventArgs e) {
             //メニュー表示ボタンがマウスでクリックされます。
             setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel,
-                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, 1);
+                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, StringDefinition.Menu.Open);
 
             // With the menu shown the grid is 697 wide. The columns sum to 20+225+390+59=694
             // without a scrollbar, or 20+218+380+59=677 with one.

@@ -249,14 +249,14 @@ namespace Setup45 {
 
         private void HideMenuPictureBox_Click(object sender, EventArgs e) {
             setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel,
-                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, 0);
+                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, StringDefinition.Menu.Hide);
             this.confirmSoftwareDataGridView.Width = 968;
             this.confirmSoftwareDataGridView.Columns[1].Width = 671;
         }
 
         private void ShowMenuPictureBox_Click(object sender, EventArgs e) {
             setupCommonController.ChangeMenuDisplay(this.showMenuPictureBox, this.menuPanel, this.mainPanel,
-                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, 1);
+                this.explanationGroupBox, this.bottomPanel, this.bottomLabel, this.nextButton, StringDefinition.Menu.Open);
             this.confirmSoftwareDataGridView.Width = 697;
             this.confirmSoftwareDataGridView.Columns[1].Width = 400;
             this.processDataGridView.CurrentCell = null;

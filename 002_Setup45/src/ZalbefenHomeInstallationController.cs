@@ -809,7 +809,7 @@ namespace Setup45
         private void HideMenuPictureBox_Click(object sender, System.EventArgs e)
         {
             // ボタン押下時に行う操作
-            this.setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, nextButton, 0);
+            this.setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, nextButton, StringDefinition.Menu.Hide);
 
             // [M30K-1226] ボタンのラベルと表示画像の間隔を調整 修正
             this.recommendInstallButton.Width = 968;
@@ -825,7 +825,7 @@ namespace Setup45
         private void ShowMenuPictureBox_Click(object sender, System.EventArgs e)
         {
             // ボタン押下時に行う操作
-            this.setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, nextButton, 1);
+            this.setupCommonController.ChangeMenuDisplay(showMenuPictureBox, menuPanel, mainPanel, explanationGroupBox, bottomPanel, bottomLabel, nextButton, StringDefinition.Menu.Open);
 
             // [M30K-1226] ボタンのラベルと表示画像の間隔を調整 修正
             this.recommendInstallButton.Width = 697;

@@ -850,7 +850,7 @@ namespace Setup45
                                                          this.bottomPanel,
                                                          this.bottomLabel,
                                                          this.nextButton,
-                                                         0);
+                                                         StringDefinition.Menu.Hide);
 
             // Relies on visibleButton and rightButton built in Initialize; every shown button is
             // widened to 400 while the menu is hidden.
@@ -877,7 +877,7 @@ namespace Setup45
                                                          this.bottomPanel,
                                                          this.bottomLabel,
                                                          this.nextButton,
-                                                         1);
+                                                         StringDefinition.Menu.Open);
 
             for (int i = 0; i < visibleButton.Length; i++)
             {
