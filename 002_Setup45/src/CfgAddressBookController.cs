@@ -262,7 +262,7 @@ namespace Setup45
             this.referenceButton.Visible = false;
 
             //メニュー生成
-            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgAddressBook, processDataGridView, timeLabel, menuProgressBar, 2, formCreater.CommonModel.IniDisplayMenuSectionName, false);
+            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgAddressBook, processDataGridView, timeLabel, menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, formCreater.CommonModel.IniDisplayMenuSectionName, false);
             setupCommonController.ChangeForm(addressBookForm);
             setupCommonController.ChangePrinterMenuColor(processDataGridView, StringDefinition.SettingDialogID.CfgAddressBook);
             setupCommonController.ChangeTitle(StringDefinition.Language.ADDRESSBOOK, StringDefinition.Caption.ADDRESSBOOK_CAPTION_TITLE, setupCommonController.SetupForm);

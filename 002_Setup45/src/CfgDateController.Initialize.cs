@@ -393,7 +393,7 @@ namespace Setup45
             // The menu is built and coloured for this screen before the saved open or closed state
             // is applied below.
             this.setupCommonController.ChangeManualAndPrinterButton(this.manualButton, null);
-            this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgDatetime, this.processDataGridView, this.timeLabel, this.menuProgressBar, 2, this.formCreater.CommonModel.IniDisplayMenuSectionName, false);
+            this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgDatetime, this.processDataGridView, this.timeLabel, this.menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, this.formCreater.CommonModel.IniDisplayMenuSectionName, false);
             this.setupCommonController.ChangeForm(this.dateForm);
             this.setupCommonController.ChangePrinterMenuColor(this.processDataGridView, StringDefinition.SettingDialogID.CfgDatetime);
             // The window title is set from the DATETIME caption keys, the same key as the title

@@ -359,7 +359,7 @@ namespace Setup45 {
 
 
                 // 共通コントローラーの初期化処理を呼ぶ(メニュー作成) 設定ファイルをもとにメニューを作成
-                this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgEmail, this.processDataGridView, this.timeLabel, menuProgressBar, 2, formCreater.CommonModel.IniDisplayMenuSectionName, false);
+                this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgEmail, this.processDataGridView, this.timeLabel, menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, formCreater.CommonModel.IniDisplayMenuSectionName, false);
 
                 // 方式一覧の色を変更する
                 this.setupCommonController.ChangePrinterMenuColor(this.processDataGridView, StringDefinition.SettingDialogID.CfgEmail);

@@ -360,7 +360,7 @@ namespace Setup45
 
 			// 進捗状況セルを設定します。
 			setupCommonController.CreateMenu(StringDefinition.DialogID.CfgFax, processDataGridView, timeLabel, 
-			                                 menuProgressBar, 2, formCreater.CommonModel.IniDisplayMenuSectionName, false);
+			                                 menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, formCreater.CommonModel.IniDisplayMenuSectionName, false);
 
 			// 表示中のプリンタで「使えない」メニューのみ色を変更します。
 			setupCommonController.ChangePrinterMenuColor(processDataGridView, StringDefinition.SettingDialogID.CfgFax);

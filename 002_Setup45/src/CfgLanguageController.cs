@@ -203,7 +203,7 @@ namespace Setup45 {
                                                 this.processDataGridView,
                                                 this.timeLabel,
                                                 this.menuProgressBar,
-                                                2,
+                                                StringDefinition.SelectedDefaultMenuNumber.SelectedBasic,
                                                 this.formCreater.CommonModel.IniDisplayMenuSectionName,
                                                 false);
 

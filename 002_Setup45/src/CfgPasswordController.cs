@@ -187,7 +187,7 @@ namespace Setup45
             // Apply starts disabled and becomes enabled only through CheckInputValue.
             setupCommonController.ChangeButtonEnable(applyButton, false, StringDefinition.ButtonType.OnWizard);
 
-            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgPassword, processDataGridView, timeLabel, menuProgressBar, 2, formCreater.CommonModel.IniDisplayMenuSectionName, false);
+            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgPassword, processDataGridView, timeLabel, menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, formCreater.CommonModel.IniDisplayMenuSectionName, false);
             setupCommonController.ChangePrinterMenuColor(processDataGridView, StringDefinition.SettingDialogID.CfgPassword);
             setupCommonController.ChangeTitle("PASSWORD", "PASSWORD_CAPTION_TITLE", setupCommonController.SetupForm);
             // Switches the wizard to this form before the menu layout is applied, so the layout

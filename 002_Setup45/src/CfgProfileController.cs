@@ -282,7 +282,7 @@ namespace Setup45 {
             passwordPictureBox.Image = setupCommonController.LoadBitmap(formCreater.CommonModel.ImgMaskPassword);
 
             //メニューのを設定
-            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgProfile, processDataGridView, timeLabel, menuProgressBar, 2, formCreater.CommonModel.IniDisplayMenuSectionName, false);
+            setupCommonController.CreateMenu(StringDefinition.DialogID.CfgProfile, processDataGridView, timeLabel, menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic, formCreater.CommonModel.IniDisplayMenuSectionName, false);
             setupCommonController.ChangePrinterMenuColor(processDataGridView, StringDefinition.SettingDialogID.CfgProfile);
 
             //タイトルのを設定

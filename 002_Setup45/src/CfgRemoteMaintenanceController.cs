@@ -328,7 +328,7 @@ namespace Setup45
 
 
 			// メニューの作成
-			this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgRemoteMaintenance, this.processDataGridView, this.timeLabel, this.menuProgressBar, 2,
+			this.setupCommonController.CreateMenu(StringDefinition.DialogID.CfgRemoteMaintenance, this.processDataGridView, this.timeLabel, this.menuProgressBar, StringDefinition.SelectedDefaultMenuNumber.SelectedBasic,
 				this.formCreater.CommonModel.IniDisplayMenuSectionName, false);
 
 			// The menu highlight uses the CfgCloud dialog ID, while the menu itself is built with

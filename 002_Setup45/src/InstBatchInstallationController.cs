@@ -466,7 +466,7 @@ namespace Setup45 {
             // The tooltip picks its text with the same rules NextButton_Click uses to choose the
             // next screen: firmware update, then printer settings, then completion. If one
             // changes, the other must change too.
-            if (formCreater.CommonModel.IniSupportFWUpdate != 1) //FW更新ｱﾌﾟﾘを起動しない
+            if (formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT) //FW更新ｱﾌﾟﾘを起動しない
             {
                 nextButtonTooltipText = (string)formCreater.CommonModel.CaptionHashTable[CaptionTable.COMMON_TOOLTIP_BUTTON_NEXT_SETTINGPRINTER];
                 if (!formCreater.CommonModel.IsSupportInitSetting) //プリンタ設定機能はサポートしない
@@ -569,7 +569,7 @@ namespace Setup45 {
                 if (!formCreater.CommonModel.IsNoConnection) {
                     message1 = (string)formCreater.CommonModel.CaptionHashTable[StringDefinition.CaptionTable.INSTALL_MESSAGE_NOTCOMPLETEINSTALL3];
 
-                    if (formCreater.CommonModel.IniSupportFWUpdate != 1) //FW更新ｱﾌﾟﾘを起動しない
+                    if (formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT) //FW更新ｱﾌﾟﾘを起動しない
                     {
                         message1 = formCreater.CommonModel.IsSupportInitSetting ? //プリンタ設定機能をサポートするか
                             (string)formCreater.CommonModel.CaptionHashTable[StringDefinition.CaptionTable.INSTALL_MESSAGE_NOTCOMPLETEINSTALL] :
@@ -590,7 +590,7 @@ namespace Setup45 {
                     if (!formCreater.CommonModel.IsNoConnection) {
                         changeFormDelegate = new ChangeFormDelegate(setupController.DisplayFWUpdate);
 
-                        if (formCreater.CommonModel.IniSupportFWUpdate != 1) //FW更新ｱﾌﾟﾘを起動しない
+                        if (formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT) //FW更新ｱﾌﾟﾘを起動しない
                         {
                             changeFormDelegate = formCreater.CommonModel.IsSupportInitSetting ? //プリンタ設定機能をサポートするか
                                 new ChangeFormDelegate(setupController.DisplaySetting) :
@@ -609,7 +609,7 @@ namespace Setup45 {
                 if (!formCreater.CommonModel.IsNoConnection) {
                     changeFormDelegate = new ChangeFormDelegate(setupController.DisplayFWUpdate);
 
-                    if (formCreater.CommonModel.IniSupportFWUpdate != 1) //FW更新ｱﾌﾟﾘを起動しない
+                    if (formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT) //FW更新ｱﾌﾟﾘを起動しない
                     {
                         changeFormDelegate = formCreater.CommonModel.IsSupportInitSetting ? //プリンタ設定機能をサポートするか
                             new ChangeFormDelegate(setupController.DisplaySetting) :

@@ -885,7 +885,7 @@ namespace Setup45
                     string otherVersion = softwareList[i][15];
                     // Only in startup mode 0 is the download flag [13] recomputed: "1" when the
                     // downloaded version is newer than the DVD version.
-                    if (this.formCreater.CommonModel.IniStartupMode == 0)
+                    if (this.formCreater.CommonModel.IniStartupMode == StringDefinition.StartupMode.Setup45)
                     {
                         // インストール系の初期値は更新します
                         if (this.CompareOnlyVersion(softwareListVersion, downloadVersion) == StringDefinition.VersionCompareResult.SameOrDowngrade)

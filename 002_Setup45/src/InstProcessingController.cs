@@ -2603,7 +2603,7 @@ namespace Setup45
 			instCommonController.DownloadBackgroundWorker.Dispose();
 
 			// ダウンロードが成功しているかを判定します
-			if (instCommonController.DownloadResult == 0)
+			if (instCommonController.DownloadResult == (int)DownloadReturnValue.Success)
 			{
 				// ソフトウエアのインストールフォルダを起動するバックグランドワーカーが終了するまで待機します
 				while (instCommonController.InstallBackgroundWorker.IsBusy)
@@ -2660,7 +2660,7 @@ namespace Setup45
 			if (downloadManagerDisplay)
 			{
 				// ダウンロード結果を判定します
-				if (instCommonController.DownloadResult == 2)
+				if (instCommonController.DownloadResult == (int)DownloadReturnValue.NetworkError)
 				{
 					// エラーコードを設定します
 					returnCode = -1;
@@ -2672,7 +2672,7 @@ namespace Setup45
 					// Startup mode 0 is the only mode that can fall back from downloading to
 					// copying, so it alone offers Yes/No/Cancel. Every other mode offers only
 					// retry or give up.
-					if (this.formCreater.CommonModel.IniStartupMode == 0)
+					if (this.formCreater.CommonModel.IniStartupMode == StringDefinition.StartupMode.Setup45)
 					{
 						downloadErrorMessage = (string)this.formCreater.CommonModel.CaptionHashTable["INSTALL_MESSAGE_DOWNLOADFAIL"];
 						downloadErrorResult = setupCommonController.DisplayMessage(downloadErrorMessage, StringDefinition.MsgTitleType.Error, StringDefinition.MsgButtonType.YesNoCancel, formCreater);
@@ -2743,7 +2743,7 @@ namespace Setup45
 						}
 					}
 				}
-				else if (instCommonController.DownloadResult == 1)
+				else if (instCommonController.DownloadResult == (int)DownloadReturnValue.Cancel)
 				{
 					// ユーザーによるダウンロードのキャンセルが選択された場合は、エラーコードを中止とする
 					returnCode = 99;

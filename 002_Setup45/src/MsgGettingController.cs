@@ -296,7 +296,7 @@ namespace Setup45 {
 
 					// The display is changed by the initial-setup flag only when a live printer
 					// reply exists and the startup mode is not 2.
-					if (formCreater.CommonModel.InitSetup && formCreater.CommonModel.IniStartupMode != 2 && responseDevCommand != null) {
+					if (formCreater.CommonModel.InitSetup && formCreater.CommonModel.IniStartupMode != (int)StartupMode.DriverPackage && responseDevCommand != null) {
 						setupCommonController.ChangeDisplayByInitialFlag(responseDevCommand[0]);
 					}
 				}

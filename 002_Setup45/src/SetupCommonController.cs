@@ -366,7 +366,7 @@ namespace Setup45
             int keyNumber = GetModelKeyNumber(modelName);
             string manualModelNameKeyName = string.Format("M{0}", keyNumber.ToString());
 
-            if (formCreater.CommonModel.IniStartupMode == 0)
+            if (formCreater.CommonModel.IniStartupMode == StringDefinition.StartupMode.Setup45)
             {
                 string manualModelFileName = this.IniFile.GetIniString("Model", manualModelNameKeyName, 4, null);
                 string manualType = formCreater.CommonModel.ManualType;

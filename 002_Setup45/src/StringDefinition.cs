@@ -320,7 +320,7 @@ namespace Setup45
         }
 
         /// <summary>
-        /// CreateMenu displayType of a setting screen (a child row), as the other setting screens pass 2.
+        /// CreateMenu displayType of a setting screen (a child row).
         /// </summary>
         public static class SelectedDefaultMenuNumber
         {

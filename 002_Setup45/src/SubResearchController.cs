@@ -70,7 +70,7 @@ namespace Setup45
             {
                 // IniWirelessLAN == 1 enables the wireless manual guide. The same flag decides
                 // whether the wireless manual button is shown.
-                notifyLabel.Text = (formCreater.CommonModel.IniWirelessLAN == 1) ?
+                notifyLabel.Text = (formCreater.CommonModel.IniWirelessLAN == (int)SupportServiceValue.Support) ?
                     (string)formCreater.CommonModel.CaptionHashTable["COMMONSELECTPRINTER_CAPTION_ERRORSEARCH_NETWORK"] :
                     (string)formCreater.CommonModel.CaptionHashTable["COMMONSELECTPRINTER_CAPTION_ERRORSEARCH_NOMANUAL_NETWORK"];
             }
@@ -78,7 +78,7 @@ namespace Setup45
             {
                 // IniUSBGuide == 1 enables the USB manual guide. The not-found state also requires
                 // IsUSBConnection before it shows the USB manual button.
-                notifyLabel.Text = (formCreater.CommonModel.IniUSBGuide == 1) ?
+                notifyLabel.Text = (formCreater.CommonModel.IniUSBGuide == (int)SupportServiceValue.Support) ?
                     (string)formCreater.CommonModel.CaptionHashTable["COMMONSELECTPRINTER_CAPTION_ERRORSEARCH_USB"] :
                     (string)formCreater.CommonModel.CaptionHashTable["COMMONSELECTPRINTER_CAPTION_ERRORSEARCH_NOMANUAL_USB"];
             }
@@ -698,7 +698,7 @@ namespace Setup45
 
                         // INIファイルの設定により、手動/自動ボタンを表示する。
                         // 手動ボタン
-                        if (formCreater.CommonModel.IsNetworkConnection && formCreater.CommonModel.IniWirelessLAN == 1)
+                        if (formCreater.CommonModel.IsNetworkConnection && formCreater.CommonModel.IniWirelessLAN == (int)SupportServiceValue.Support)
                         {
                             // 「無線(手動)」ボタンを表示
                             wirelessManualButton.Visible = true;
@@ -706,7 +706,7 @@ namespace Setup45
                             // 前面に表示する
                             wirelessManualButton.BringToFront();
                         }
-                        else if (formCreater.CommonModel.IsUSBConnection && formCreater.CommonModel.IniUSBGuide == 1)
+                        else if (formCreater.CommonModel.IsUSBConnection && formCreater.CommonModel.IniUSBGuide == (int)SupportServiceValue.Support)
                         {
                             // 「USB(手動)」ボタンを表示
                             usbManualButton.Visible = true;

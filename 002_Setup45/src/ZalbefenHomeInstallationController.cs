@@ -395,7 +395,7 @@ namespace Setup45
             // NextButton_Click: firmware update when the ini setting is 1, else printer setting
             // when supported, else completion. It does not cover the no-connection case, where
             // Next always opens completion.
-            if (this.formCreater.CommonModel.IniSupportFWUpdate != 1)
+            if (this.formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT)
             {
                 toolTipMessage = (string)this.formCreater.CommonModel.CaptionHashTable[StringDefinition.COMMON_TOOLTIP_BUTTON_NEXT_SETTINGPRINTER];
                 if (!formCreater.CommonModel.IsSupportInitSetting)
@@ -488,7 +488,7 @@ namespace Setup45
                     nextPageConfirm = (string)this.formCreater.CommonModel.CaptionHashTable[StringDefinition.INSTALL_MESSAGE_NOTCOMPLETEINSTALL3];
                     // Only ini setting 1 means firmware update is supported. Any other value,
                     // including 0, skips it.
-                    if (this.formCreater.CommonModel.IniSupportFWUpdate != 1)
+                    if (this.formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT)
                     {
                         if (this.formCreater.CommonModel.IsSupportInitSetting)
                         {
@@ -518,7 +518,7 @@ namespace Setup45
                         // This destination chain is the same as the message chain above and the
                         // one below. Changing one without the others would show a warning for a
                         // different screen than the one opened.
-                        if (this.formCreater.CommonModel.IniSupportFWUpdate != 1)
+                        if (this.formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT)
                         {
                             if (this.formCreater.CommonModel.IsSupportInitSetting)
                             {
@@ -559,7 +559,7 @@ namespace Setup45
                 changeFormDelegate = new ChangeFormDelegate(this.setupController.DisplayFWUpdate);
                 // Firmware update wins when ini setting 1. Otherwise the printer initial setting
                 // screen is opened if supported, and completion if not.
-                if (this.formCreater.CommonModel.IniSupportFWUpdate != 1)
+                if (this.formCreater.CommonModel.IniSupportFWUpdate != StringDefinition.SupportFWUpdate.SUPPORT)
                 {
                     if (this.formCreater.CommonModel.IsSupportInitSetting)
                     {
@@ -705,7 +705,7 @@ namespace Setup45
                         DialogResult dialogResult = DialogResult.None;
 
                         // 起動モード確認
-                        if (this.formCreater.CommonModel.IniStartupMode == 0)
+                        if (this.formCreater.CommonModel.IniStartupMode == StringDefinition.StartupMode.Setup45)
                         {
                             // 最新版が取得できません。[はい]で再割込み実行、[いいえ]でバッファ消去して続行、[キャンセル]で中止となります。
                             message = (string)this.formCreater.CommonModel.CaptionHashTable[StringDefinition.INSTALL_MESSAGE_GETVERSIONFAIL];

@@ -333,7 +333,7 @@ namespace Setup45
 
             // The back button's tooltip must name the same screen that BackButton_Click goes to,
             // and both decide on IniSupportFWUpdate being 1.
-            if (fwUpdate == 1)
+            if (fwUpdate == StringDefinition.SupportFWUpdate.SUPPORT)
             {
                 settingToolTip.SetToolTip(this.backButton, (string)formCreater.CommonModel.CaptionHashTable["COMMON_TOOLTIP_BUTTON_BACK_FWUPDATE"]);
             }
@@ -452,7 +452,7 @@ namespace Setup45
             int fwUpdate = formCreater.CommonModel.IniSupportFWUpdate;
 
             // 戻るボタン押下時はFW更新がサポートされている場合はFW更新画面、されていない場合はインストールソフトウェア画面に戻る
-            if (fwUpdate == 1)
+            if (fwUpdate == StringDefinition.SupportFWUpdate.SUPPORT)
             {
                 // Going back adds the time of the earlier step to the estimate again; without FW
                 // update that step counts as 2.

@@ -299,7 +299,7 @@ namespace Setup45
 			formCreater.CommonModel.DisplayTime = formCreater.CommonModel.AllMenuTime - 1;
 
 			// Type Display Dialog
-			changeFormDelegate = formCreater.CommonModel.IniStartupMode == 2 || formCreater.CommonModel.IniDisplayLot4 == 0 ? new ChangeFormDelegate(setupController.DisplaySelectDevice) : new ChangeFormDelegate(setupController.DisplayLot4);
+			changeFormDelegate = formCreater.CommonModel.IniStartupMode == (int)StartupMode.DriverPackage || formCreater.CommonModel.IniDisplayLot4 == 0 ? new ChangeFormDelegate(setupController.DisplaySelectDevice) : new ChangeFormDelegate(setupController.DisplayLot4);
 
 			// The next step is shown before this step's handlers are removed. The order of these
 			// two calls must be kept together if either one changes.
