@@ -566,7 +566,7 @@ namespace Setup45
         {
             // The minute box is parsed here, and this throws if it is empty or not numeric, even
             // though the value is not used afterwards.
-            int tmphourValue = int.Parse(this.minuteTextBox.Text);
+            int tmpminuteValue = int.Parse(this.minuteTextBox.Text);
             // Each step of the up-down list moves the shown time by 15 minutes, so neighbouring
             // entries must be 15 minutes apart. A move to a higher index shifts the time back, so
             // the list order must run opposite to the offset.

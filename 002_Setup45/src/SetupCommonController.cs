@@ -1593,7 +1593,7 @@ namespace Setup45
             int spacePosition = tempString.IndexOf(" ", sizePosition);
             string size = tempString.Substring(sizePosition + 5, spacePosition - 5 - sizePosition);
             int beginIndex = 0;
-            int size2 = 0;
+            int payloadSize = 0;
 
             for (int i = 0; i < targetData.Length; i++)
             {
@@ -1606,14 +1606,14 @@ namespace Setup45
             {
                 if (!((targetData[i] != 0x0C) && (i == targetData.Length)))
                 {
-                    size2++;
+                    payloadSize++;
                 }
             }
-            if (size2 == int.Parse(size))
+            if (payloadSize == int.Parse(size))
             {
-                byte[] tempByte = new byte[size2];
+                byte[] tempByte = new byte[payloadSize];
                 int tempCount = 0;
-                for (int i = beginIndex; i < beginIndex + size2; i++)
+                for (int i = beginIndex; i < beginIndex + payloadSize; i++)
                 {
                     tempByte[tempCount] = targetData[i];
                     tempCount++;

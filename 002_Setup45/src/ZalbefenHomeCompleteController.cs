@@ -262,7 +262,7 @@ namespace Setup45 {
             // Only the fields for languages that have been built are non-null; the rest are
             // skipped. A field left over from an earlier visit may already be disposed, and
             // calling Dispose again on a component does nothing.
-            Form[] forms1 = { this.zalbefenHomeCompleteFormJPN,
+            Form[] forms = { this.zalbefenHomeCompleteFormJPN,
                               this.zalbefenHomeCompleteFormENU,
                               this.zalbefenHomeCompleteFormCHS,
                               this.zalbefenHomeCompleteFormCHT,
@@ -284,7 +284,7 @@ namespace Setup45 {
                               this.zalbefenHomeCompleteFormRUS,
                               this.zalbefenHomeCompleteFormIXTANIX,
                               this.zalbefenHomeCompleteFormTRK};
-            foreach (Form f in forms1) {
+            foreach (Form f in forms) {
                 if (f != null) {
                     f.Dispose();
                 }

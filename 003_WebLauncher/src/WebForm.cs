@@ -64,7 +64,7 @@ namespace WebLauncher
                 if (AnalyzeCommand(ref urlInfo, ref postDataInfo))
                 {
                     // POSTデータを含むメモリーストリームを作る
-                    Stream stream = new MemoryStream(Encoding.UTF8.GetBytes(postDataInfo.ToString()));
+                    Stream stream = new MemoryStream(Encoding.UTF8.GetBytes(postDataInfo));
 
                     // POSTメッセージをWebView2に送信
                     var request = PostWebView.CoreWebView2.Environment.CreateWebResourceRequest(urlInfo, "POST", stream, urlHeader);
