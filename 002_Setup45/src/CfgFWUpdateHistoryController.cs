@@ -111,8 +111,8 @@ namespace Setup45
 			CreateEvent();
 
 			// The main window is disabled before ShowDialog because ShowDialog blocks until this
-			// dialog closes. It is enabled again after ShowDialog returns, however the dialog
-			// was closed.
+			// dialog closes. Finish enables it again, and the check after ShowDialog does so when
+			// the dialog was closed another way.
 			setupCommonController.EnabledForm(false);
 			// Initialize does not return until the dialog is closed. Any code placed after this
 			// line runs only after the dialog is gone and its controls may already be disposed.
