@@ -68,24 +68,13 @@ namespace Setup45.Tests
         private static void Next(CfgFWUpdateForm_ENU screen, bool asks)
         {
             Form asked = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            Wizard.AnsweringDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null && Wizard.Press(dialog, asks ? "Yes" : "No"))
+                if (Wizard.Press(dialog, asks ? "Yes" : "No"))
                 {
                     asked = dialog;
                 }
-            };
-            timer.Start();
-            try
-            {
-                screen.NextButton.PerformClick();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            }, () => screen.NextButton.PerformClick());
             Assert.Equal(asks, asked != null);
             Assert.IsType<ZalbefenHomeSettingForm_ENU>(Wizard.Screen);
         }

@@ -85,7 +85,7 @@ namespace Setup45.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Form dialog = OpenDialog;
                 if (dialog != null && answer(dialog))
                 {
                     timer.Stop();
@@ -95,11 +95,24 @@ namespace Setup45.Tests
             timer.Start();
         }
 
+        /// <summary>The modal dialog now shown, if any.</summary>
+        private static Form OpenDialog => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+
         /// <summary>Runs click, closing each modal dialog that opens meanwhile as its close box (Alt+F4) does.</summary>
-        public static void ClosingDialogs(Action click)
+        public static void ClosingDialogs(Action click) => AnsweringDialogs(dialog => dialog.Close(), click);
+
+        /// <summary>Runs click; each modal dialog that opens meanwhile is handed to answer, on the UI thread.</summary>
+        public static void AnsweringDialogs(Action<Form> answer, Action click)
         {
             Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Close();
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = OpenDialog;
+                if (dialog != null)
+                {
+                    answer(dialog);
+                }
+            };
             timer.Start();
             try
             {
