@@ -132,12 +132,7 @@ namespace Setup45.Tests
                 entry.SetValue("DisplayName", "VELROTRO Status Monitor");
                 entry.SetValue("Publisher", "VELROTRO");
             }
-            select.NetworkButton.PerformClick();
-            ListViewItem device = null;
-            Assert.True(Wizard.WaitFor(() => (device = select.PrinterListView.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == "VELROTRO MF-4700")) != null));
-            device.Selected = true;
-            Assert.True(Wizard.WaitFor(() => select.NextButton.Enabled, 2000));
-            select.NextButton.PerformClick();
+            Wizard.PickNetworkPrinter(select, "VELROTRO MF-4700");
 
             Assert.IsType<ZalbefenHomeInstallationForm_ENU>(Wizard.Screen).RecommendInstallButton.PerformClick();
             Assert.Contains("Status Monitor", Names(Assert.IsType<InstConfirmationForm_ENU>(Wizard.Screen).ConfirmSoftwareDataGridView));

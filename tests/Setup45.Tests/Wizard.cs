@@ -63,7 +63,7 @@ namespace Setup45.Tests
         }
 
         /// <summary>Network search on Select Printer, the model picked and Next.</summary>
-        private static void PickNetworkPrinter(ZalbefenSelectDeviceForm_ENU select, string model)
+        public static void PickNetworkPrinter(ZalbefenSelectDeviceForm_ENU select, string model)
         {
             select.NetworkButton.PerformClick();
             ListViewItem device = null;
