@@ -102,6 +102,9 @@ namespace Setup45
             // The columns are added here, before the search starts, so a search that fails at once
             // can still fill the list view.
             ControlVisibleChange(StringDefinition.ResearchDisplayType.Searching);
+            // The "END" callback is invoked on the form, which needs a handle for that; without
+            // one, a search that ends before ShowDialog has made it never shows its end.
+            _ = researchForm.Handle;
             // The search starts before the handlers are attached. A failure that ends
             // synchronously therefore shows the finished layout before any button can react.
             SearchStart();
