@@ -5,6 +5,7 @@ namespace Setup45
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Threading;
     using System.Windows.Forms;
 
     /// <summary> 最新版情報確認中画面を管理するクラス </summary>
@@ -150,7 +151,8 @@ namespace Setup45
         private void VerCheckingBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // クリック結果情報を初期化
-            this.UpdateCheckResult = 0;
+            // Initialize has set 0 already; a cancel (1) that Stop set before the worker started is kept.
+            Interlocked.CompareExchange(ref this.UpdateCheckResult, 0, 2);
 
             // バージョンを取得し、更新対象リストを作成する
             bool analysisNewResult = this.instCommonController.GetUpdateInfo(ref this.targetSoftwareList);
@@ -159,7 +161,8 @@ namespace Setup45
             if (this.UpdateCheckResult != 1)
             {
                 // 取得結果によってクリック結果情報を変更
-                this.UpdateCheckResult = analysisNewResult ? 0 : 2;
+                // Written only while it is still 0, so a Stop pressed after the check above stays a cancel.
+                Interlocked.CompareExchange(ref this.UpdateCheckResult, analysisNewResult ? 0 : 2, 0);
             }
         }
 
